@@ -1,0 +1,70 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+#pragma warning disable 1591
+
+namespace Kotlin.Reflect.Jvm.Internal.Impl.Descriptors.Annotations
+{
+	// Metadata.xml XPath class reference: path="/api/package[@name='kotlin.reflect.jvm.internal.impl.descriptors.annotations']/class[@name='FilteredAnnotations']"
+	[global::Android.Runtime.Register ("kotlin/reflect/jvm/internal/impl/descriptors/annotations/FilteredAnnotations", DoNotGenerateAcw=true)]
+	public sealed partial class FilteredAnnotations : global::Java.Lang.Object {
+		/// <summary>
+		/// The managed side holds only a reference, so emptiness and contents always come from the
+		/// Java object.
+		/// </summary>
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal FilteredAnnotations (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='kotlin.reflect.jvm.internal.impl.descriptors.annotations']/class[@name='FilteredAnnotations']/method[@name='isEmpty' and count(parameter)=0]"
+		public unsafe bool IsEmpty {
+			[global::Android.Runtime.Register ("isEmpty", "()Z", "")]
+			get {
+				const string __id = "isEmpty.()Z";
+				try {
+					// The id must keep the exact JNI signature "()Z", because the lookup table
+					// resolves and caches the method by this key.
+					var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='kotlin.reflect.jvm.internal.impl.descriptors.annotations']/class[@name='FilteredAnnotations']/method[@name='iterator' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("iterator", "()Ljava/util/Iterator;", "")]
+		public unsafe global::Java.Util.IIterator Iterator ()  {
+			const string __id = "iterator.()Ljava/util/Iterator;";
+			try {
+				// Nothing is cached: every call crosses into Java and returns whatever iterator
+				// the Java object produces.
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+				// Elements arrive as Java objects and need a cast. The wrapper owns the iterator's
+				// local reference, and a null result gives null.
+				return global::Java.Lang.Object.GetObject<global::Java.Util.IIterator> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("kotlin/reflect/jvm/internal/impl/descriptors/annotations/FilteredAnnotations", typeof (FilteredAnnotations));
+	}
+}

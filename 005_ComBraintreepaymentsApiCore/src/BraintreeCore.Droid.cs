@@ -1,3 +1,5 @@
+using Java.Interop;
+using System;
 using Android.Runtime;
 
 namespace Com.Braintreepayments.Api.Core {
@@ -86,4 +88,99 @@ namespace Com.Braintreepayments.Api.Interfaces {
 		[Register ("failure", "(Ljava/lang/Exception;)V", "GetFailure_Ljava_lang_Exception_Handler:Com.Braintreepayments.Api.Interfaces.IHttpResponseCallbackInvoker, BraintreeCore.Droid")]
 		void Failure (global::Java.Lang.Exception p0);
 	}
+
+	[global::Android.Runtime.Register ("com/braintreepayments/api/interfaces/HttpResponseCallbackInvoker", DoNotGenerateAcw=true)]
+	internal partial class IHttpResponseCallbackInvoker : global::Java.Lang.Object, global::Com.Braintreepayments.Api.Interfaces.IHttpResponseCallback {
+
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/braintreepayments/api/interfaces/HttpResponseCallback");
+
+		IntPtr class_ref;
+
+		public static global::Com.Braintreepayments.Api.Interfaces.IHttpResponseCallback GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Braintreepayments.Api.Interfaces.IHttpResponseCallback> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+				            JNIEnv.GetClassNameFromInstance (handle), "com.braintreepayments.api.interfaces.HttpResponseCallback"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IHttpResponseCallbackInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr lref = JNIEnv.GetObjectClass (Handle);
+			class_ref = JNIEnv.NewGlobalRef (lref);
+			JNIEnv.DeleteLocalRef (lref);
+		}
+
+		IntPtr id_success_Ljava_lang_String_;
+		static Delegate cb_success_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetSuccess_Ljava_lang_String_Handler ()
+		{
+			if (cb_success_Ljava_lang_String_ == null)
+				cb_success_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_Success_Ljava_lang_String_);
+			return cb_success_Ljava_lang_String_;
+		}
+
+		static void n_Success_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Braintreepayments.Api.Interfaces.IHttpResponseCallback __this = global::Java.Lang.Object.GetObject<global::Com.Braintreepayments.Api.Interfaces.IHttpResponseCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.Success (p0);
+		}
+#pragma warning restore 0169
+
+		unsafe void global::Com.Braintreepayments.Api.Interfaces.IHttpResponseCallback.Success (string p0)
+		{
+			if (id_success_Ljava_lang_String_ == IntPtr.Zero)
+				id_success_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "success", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			JNIEnv.CallVoidMethod (Handle, id_success_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
+		IntPtr id_failure_Ljava_lang_Exception_;
+		static Delegate cb_failure_Ljava_lang_Exception_;
+#pragma warning disable 0169
+		static Delegate GetFailure_Ljava_lang_Exception_Handler ()
+		{
+			if (cb_failure_Ljava_lang_Exception_ == null)
+				cb_failure_Ljava_lang_Exception_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_Failure_Ljava_lang_Exception_);
+			return cb_failure_Ljava_lang_Exception_;
+		}
+
+		static void n_Failure_Ljava_lang_Exception_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Braintreepayments.Api.Interfaces.IHttpResponseCallback __this = global::Java.Lang.Object.GetObject<global::Com.Braintreepayments.Api.Interfaces.IHttpResponseCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Exception> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.Failure (p0);
+		}
+#pragma warning restore 0169
+
+		unsafe void global::Com.Braintreepayments.Api.Interfaces.IHttpResponseCallback.Failure (global::Java.Lang.Exception p0)
+		{
+			if (id_failure_Ljava_lang_Exception_ == IntPtr.Zero)
+				id_failure_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "failure", "(Ljava/lang/Exception;)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			JNIEnv.CallVoidMethod (Handle, id_failure_Ljava_lang_Exception_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+	}
+
 }

@@ -147,10 +147,12 @@ namespace Lib.Android.Paypal.Com.Magnessdk.Network.Httpclient {
 		static int n_Execute_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Lib.Android.Paypal.Com.Magnessdk.Network.Httpclient.IMagnesNetworking __this = global::Java.Lang.Object.GetObject<global::Lib.Android.Paypal.Com.Magnessdk.Network.Httpclient.IMagnesNetworking> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// The Java array is copied into a new managed array, so changes made by Execute do not
-			// reach the Java array.
+			// The Java array is copied into a new managed array; whatever Execute writes into it is
+			// copied back so that the Java caller sees it.
 			byte[] p0 = (byte[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			int __ret = __this.Execute (p0);
+			if (p0 != null)
+				JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
 #pragma warning restore 0169

@@ -1,0 +1,2 @@
+using System;
+delegate void _JniMarshal_PPL_V (IntPtr jnienv, IntPtr klass, IntPtr p0);

@@ -1,0 +1,13 @@
+// Stand-in for the .NET for Android host (Java.Interop / Mono.Android), backed by the in-process VM in HostVm.
+using System;
+using Android.Runtime;
+using HostVm;
+
+namespace Android.Graphics
+{
+	[Register ("android/graphics/Bitmap", DoNotGenerateAcw = true)]
+	public sealed class Bitmap : Java.Lang.Object
+	{
+		public Bitmap (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}

@@ -1,0 +1,13 @@
+// Stand-in for the .NET for Android host (Java.Interop / Mono.Android), backed by the in-process VM in HostVm.
+using System;
+using Android.Runtime;
+using HostVm;
+
+namespace Java.Lang.Reflect
+{
+	[Register ("java/lang/reflect/Method", DoNotGenerateAcw = true)]
+	public sealed class Method : Java.Lang.Object
+	{
+		public Method (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}

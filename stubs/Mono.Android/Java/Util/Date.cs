@@ -1,0 +1,13 @@
+// Stand-in for the .NET for Android host (Java.Interop / Mono.Android), backed by the in-process VM in HostVm.
+using System;
+using Android.Runtime;
+using HostVm;
+
+namespace Java.Util
+{
+	[Register ("java/util/Date", DoNotGenerateAcw = true)]
+	public class Date : Java.Lang.Object
+	{
+		public Date (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}

@@ -55,7 +55,7 @@ namespace Com.Braintreepayments.Api {
 		internal BuildConfig (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public BuildConfig ()
+		public unsafe BuildConfig ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Creation runs only while the handle is still zero; an existing handle means a Java

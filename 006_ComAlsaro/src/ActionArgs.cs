@@ -51,7 +51,7 @@ namespace Com.Alsaro
         }
 
         [Register(".ctor", "()V", "")]
-        public ActionArgs() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe ActionArgs() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // If a managed subclass was activated from Java, the handle is already set, and
             // creating a second Java object here would orphan it.

@@ -68,7 +68,7 @@ namespace Com.Alsaro
 		static readonly JniPeerMembers _members =              new XAPeerMembers ("com/alsaro/Alsaro", typeof (Alsaro));
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.alsaro']/class[@name='Alsaro']/method[@name='getContext' and count(parameter)=0]"
-		public static global::Android.Content.Context Context {
+		public static unsafe global::Android.Content.Context Context {
 			// Register on the getter binds it to Java getContext(). There is no bound setter. The
 			// context is given to the Java side through SetApplicationContext or Start instead.
 			[Register ("getContext", "()Landroid/content/Context;", "")]
@@ -125,7 +125,7 @@ namespace Com.Alsaro
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.alsaro']/class[@name='Alsaro']/method[@name='hasStarted' and count(parameter)=0]"
-		public static bool HasStarted {
+		public static unsafe bool HasStarted {
 			[Register ("hasStarted", "()Z", "")]
 			get {
 				// A primitive boolean return carries no JNI reference. The value is returned
@@ -140,7 +140,7 @@ namespace Com.Alsaro
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.alsaro']/class[@name='Alsaro']/method[@name='hasStartedAndRegisteredAsDeveloper' and count(parameter)=0]"
-		public static bool HasStartedAndRegisteredAsDeveloper {
+		public static unsafe bool HasStartedAndRegisteredAsDeveloper {
 			[Register ("hasStartedAndRegisteredAsDeveloper", "()Z", "")]
 			get {
 				// This is the same primitive pattern as HasStarted. It is a separate Java method
@@ -155,7 +155,7 @@ namespace Com.Alsaro
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.alsaro']/class[@name='Alsaro']/method[@name='getInbox' and count(parameter)=0]"
-		public static global::Com.Alsaro.AlsaroInbox Inbox {
+		public static unsafe global::Com.Alsaro.AlsaroInbox Inbox {
 			[Register ("getInbox", "()Lcom/alsaro/AlsaroInbox;", "")]
 			get {
 				const string __id = "getInbox.()Lcom/alsaro/AlsaroInbox;";
@@ -171,7 +171,7 @@ namespace Com.Alsaro
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.alsaro']/class[@name='Alsaro']/method[@name='isInterfaceEditingEnabled' and count(parameter)=0]"
-		public static bool IsInterfaceEditingEnabled {
+		public static unsafe bool IsInterfaceEditingEnabled {
 			[Register ("isInterfaceEditingEnabled", "()Z", "")]
 			get {
 				const string __id = "isInterfaceEditingEnabled.()Z";
@@ -184,7 +184,7 @@ namespace Com.Alsaro
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.alsaro']/class[@name='Alsaro']/method[@name='isLocationCollectionEnabled' and count(parameter)=0]"
-		public static bool IsLocationCollectionEnabled {
+		public static unsafe bool IsLocationCollectionEnabled {
 			[Register ("isLocationCollectionEnabled", "()Z", "")]
 			get {
 				const string __id = "isLocationCollectionEnabled.()Z";
@@ -197,7 +197,7 @@ namespace Com.Alsaro
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.alsaro']/class[@name='Alsaro']/method[@name='isResourceSyncingEnabled' and count(parameter)=0]"
-		public static bool IsResourceSyncingEnabled {
+		public static unsafe bool IsResourceSyncingEnabled {
 			[Register ("isResourceSyncingEnabled", "()Z", "")]
 			get {
 				const string __id = "isResourceSyncingEnabled.()Z";
@@ -210,7 +210,7 @@ namespace Com.Alsaro
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.alsaro']/class[@name='Alsaro']/method[@name='isScreenTrackingEnabled' and count(parameter)=0]"
-		public static bool IsScreenTrackingEnabled {
+		public static unsafe bool IsScreenTrackingEnabled {
 			[Register ("isScreenTrackingEnabled", "()Z", "")]
 			get {
 				const string __id = "isScreenTrackingEnabled.()Z";

@@ -1651,7 +1651,7 @@ namespace IO.Branch.Indexing
             /// The connector names the handler in the invoker class and its assembly. Renaming the
             /// handler or the assembly breaks Java-to-managed dispatch.
             /// </summary>
-            [Register("onRegisterViewFinished", "(ZLio/branch/referral/BranchError;)V", "GetOnRegisterViewFinished_ZLio_branch_referral_BranchError_Handler:IO.Branch.Indexing.BranchUniversalObject/IRegisterViewStatusListenerInvoker, BranchSDK.Droid")]
+            [Register("onRegisterViewFinished", "(ZLio/branch/referral/BranchError;)V", "GetOnRegisterViewFinished_ZLio_branch_referral_BranchError_Handler:IO.Branch.Indexing.BranchUniversalObject/IRegisterViewStatusListenerInvoker, CalbeLix.Droid")]
             void OnRegisterViewFinished(bool p0, BranchError p1);
         }
 

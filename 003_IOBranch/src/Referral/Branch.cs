@@ -5,7 +5,78 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace IO.Branch.Referral {
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.branch.referral']/class[@name='Branch']"
+	[global::Android.Runtime.Register ("io/branch/referral/Branch", DoNotGenerateAcw=true)]
 	public partial class Branch : global::Java.Lang.Object, global::IO.Branch.Referral.BranchViewHandler.IBranchViewEvents {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("io/branch/referral/Branch", typeof (Branch));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected Branch (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		static Delegate? cb_onBranchViewAccepted_Ljava_lang_String_Ljava_lang_String_;
+		static Delegate? cb_onBranchViewCancelled_Ljava_lang_String_Ljava_lang_String_;
+		static Delegate? cb_onBranchViewError_ILjava_lang_String_Ljava_lang_String_;
+		static Delegate? cb_onBranchViewVisible_Ljava_lang_String_Ljava_lang_String_;
+		static Delegate? cb_onInstallReferrerEventsFinished;
+		static Delegate? cb_reInitSession_Landroid_app_Activity_Lio_branch_referral_Branch_BranchReferralInitListener_;
+		static Delegate? cb_reInitSession_Landroid_app_Activity_Lio_branch_referral_Branch_BranchUniversalReferralInitListener_;
+		static Delegate? cb_redeemRewards_I;
+		static Delegate? cb_redeemRewards_ILio_branch_referral_Branch_BranchReferralStateChangedListener_;
+		static Delegate? cb_redeemRewards_Ljava_lang_String_I;
+		static Delegate? cb_redeemRewards_Ljava_lang_String_ILio_branch_referral_Branch_BranchReferralStateChangedListener_;
+		static Delegate? cb_registerView_Lio_branch_indexing_BranchUniversalObject_Lio_branch_indexing_BranchUniversalObject_RegisterViewStatusListener_;
+		static Delegate? cb_removeSessionInitializationDelay;
+		static Delegate? cb_resetUserSession;
+		static Delegate? cb_sendCommerceEvent_Lio_branch_referral_util_CommerceEvent_;
+		static Delegate? cb_sendCommerceEvent_Lio_branch_referral_util_CommerceEvent_Lorg_json_JSONObject_Lio_branch_referral_BranchViewHandler_IBranchViewEvents_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='io.branch.referral']/class[@name='Branch']/method[@name='getInstance' and count(parameter)=0]"
+		public static unsafe global::IO.Branch.Referral.Branch? Instance {
+			[global::Android.Runtime.Register ("getInstance", "()Lio/branch/referral/Branch;", "")]
+			get {
+				const global::System.String __id = "getInstance.()Lio/branch/referral/Branch;";
+				try {
+					var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
+					return global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.Branch> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+
+#pragma warning disable 0169
+		static Delegate GetOnBranchViewAccepted_Ljava_lang_String_Ljava_lang_String_Handler ()
+		{
+			if (cb_onBranchViewAccepted_Ljava_lang_String_Ljava_lang_String_ == null)
+				cb_onBranchViewAccepted_Ljava_lang_String_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_OnBranchViewAccepted_Ljava_lang_String_Ljava_lang_String_);
+			return cb_onBranchViewAccepted_Ljava_lang_String_Ljava_lang_String_;
+		}
+
+		static void n_OnBranchViewAccepted_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_action, IntPtr native_branchViewID)
+		{
+			global::IO.Branch.Referral.Branch __this = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.Branch> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			string? action = Android.Runtime.JNIEnv.GetString (native_action, JniHandleOwnership.DoNotTransfer);
+			string? branchViewID = Android.Runtime.JNIEnv.GetString (native_branchViewID, JniHandleOwnership.DoNotTransfer);
+			__this.OnBranchViewAccepted (action!, branchViewID!);
+		}
+#pragma warning restore 0169
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.branch.referral']/class[@name='Branch']/method[@name='onBranchViewAccepted' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("onBranchViewAccepted", "(Ljava/lang/String;Ljava/lang/String;)V", "GetOnBranchViewAccepted_Ljava_lang_String_Ljava_lang_String_Handler")]
 		public virtual unsafe void OnBranchViewAccepted (string action, string branchViewID)
@@ -601,7 +672,31 @@ namespace IO.Branch.Referral {
 				cb_sendCommerceEvent_Lio_branch_referral_util_CommerceEvent_Lorg_json_JSONObject_Lio_branch_referral_BranchViewHandler_IBranchViewEvents_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_V) n_SendCommerceEvent_Lio_branch_referral_util_CommerceEvent_Lorg_json_JSONObject_Lio_branch_referral_BranchViewHandler_IBranchViewEvents_);
 			return cb_sendCommerceEvent_Lio_branch_referral_util_CommerceEvent_Lorg_json_JSONObject_Lio_branch_referral_BranchViewHandler_IBranchViewEvents_;
 		}
+
+		static void n_SendCommerceEvent_Lio_branch_referral_util_CommerceEvent_Lorg_json_JSONObject_Lio_branch_referral_BranchViewHandler_IBranchViewEvents_ (IntPtr jnienv, IntPtr native__this, IntPtr native_commerceEvent, IntPtr native_metadata, IntPtr native_callback)
+		{
+			global::IO.Branch.Referral.Branch __this = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.Branch> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::IO.Branch.Referral.Util.CommerceEvent? commerceEvent = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.Util.CommerceEvent> (native_commerceEvent, JniHandleOwnership.DoNotTransfer);
+			global::Org.Json.JSONObject? metadata = global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (native_metadata, JniHandleOwnership.DoNotTransfer);
+			global::IO.Branch.Referral.BranchViewHandler.IBranchViewEvents? callback = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.BranchViewHandler.IBranchViewEvents> (native_callback, JniHandleOwnership.DoNotTransfer);
+			__this.SendCommerceEvent (commerceEvent!, metadata!, callback!);
+		}
 #pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='io.branch.referral']/class[@name='Branch']/method[@name='sendCommerceEvent' and count(parameter)=3 and parameter[1][@type='io.branch.referral.util.CommerceEvent'] and parameter[2][@type='org.json.JSONObject'] and parameter[3][@type='io.branch.referral.BranchViewHandler.IBranchViewEvents']]"
+		[global::Android.Runtime.Register ("sendCommerceEvent", "(Lio/branch/referral/util/CommerceEvent;Lorg/json/JSONObject;Lio/branch/referral/BranchViewHandler$IBranchViewEvents;)V", "GetSendCommerceEvent_Lio_branch_referral_util_CommerceEvent_Lorg_json_JSONObject_Lio_branch_referral_BranchViewHandler_IBranchViewEvents_Handler")]
+		public virtual unsafe void SendCommerceEvent (global::IO.Branch.Referral.Util.CommerceEvent? commerceEvent, global::Org.Json.JSONObject? metadata, global::IO.Branch.Referral.BranchViewHandler.IBranchViewEvents? callback)
+		{
+			const global::System.String __id = "sendCommerceEvent.(Lio/branch/referral/util/CommerceEvent;Lorg/json/JSONObject;Lio/branch/referral/BranchViewHandler$IBranchViewEvents;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue ((commerceEvent == null) ? IntPtr.Zero : ((global::Java.Lang.Object) commerceEvent).Handle);
+				__args [1] = new JniArgumentValue ((metadata == null) ? IntPtr.Zero : ((global::Java.Lang.Object) metadata).Handle);
+				__args [2] = new JniArgumentValue ((callback == null) ? IntPtr.Zero : ((global::Java.Lang.Object) callback).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
 	}
 }
 #pragma warning restore 1591

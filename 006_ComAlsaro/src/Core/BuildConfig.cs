@@ -73,7 +73,7 @@ namespace Com.Alsaro.Core {
 		internal BuildConfig (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public BuildConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe BuildConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Guard kept for symmetry with the other bindings; the handle is only nonzero if it
 			// was already set.

@@ -343,7 +343,7 @@ namespace Com.Alsaro.Internal {
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				__args [0] = new JniArgumentValue (e == null ? IntPtr.Zero : e.Handle);
 				_members.StaticMethods.InvokeVoidMethod ("maybeThrowException.(Ljava/lang/RuntimeException;)V", __args);
 			} finally {
 			}

@@ -6,7 +6,7 @@ namespace Com.Alsaro.Internal
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.alsaro.internal']/class[@name='AlsaroUIEditorWrapper']"
 	[global::Android.Runtime.Register ("com/alsaro/internal/AlsaroUIEditorWrapper", DoNotGenerateAcw=true)]
-	public class AlsaroUIEditorWrapper : global::Java.Lang.Object, global::Com.Alsaro.Internal.IAlsaroUIEditor {
+	public class AlsaroUIEditorWrapper : global::Java.Lang.Object, global::Com.Alsaro.IAlsaroUIEditor {
 		/// <summary>
 		/// Cached callback delegates, one per overridable Java method, each filled lazily by its
 		/// Get...Handler method named in the Register attribute.
@@ -59,7 +59,7 @@ namespace Com.Alsaro.Internal
 		static readonly JniPeerMembers _members =  new XAPeerMembers ("com/alsaro/internal/AlsaroUIEditorWrapper", typeof (AlsaroUIEditorWrapper));
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		protected AlsaroUIEditorWrapper () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		protected unsafe AlsaroUIEditorWrapper () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle is already set when the runtime builds this object for an existing Java
 			// instance; making a second Java object here would orphan one of them.

@@ -58,7 +58,7 @@ namespace Com.Alsaro.Internal {
 		protected VarCache (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public VarCache () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe VarCache () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass constructor may already have created the Java peer and set the handle;
 			// creating a second instance would orphan it.

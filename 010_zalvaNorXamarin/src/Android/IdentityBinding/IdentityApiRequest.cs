@@ -50,7 +50,7 @@ namespace zalvaNor.Xamarin.Android.IdentityBinding
         {
         }
 
-        public global::System.Collections.Generic.IDictionary<zalvaNor.Xamarin.AndroidBinding.ZalvaNor.IdentityType, string>? OldIdentities {
+        public unsafe global::System.Collections.Generic.IDictionary<zalvaNor.Xamarin.AndroidBinding.ZalvaNor.IdentityType, string>? OldIdentities {
             [Register ("getOldIdentities", "()Ljava/util/Map;", "GetGetOldIdentitiesHandler")]
             get {
                 // The abstract-method call always dispatches virtually on the Java object. The
@@ -59,7 +59,7 @@ namespace zalvaNor.Xamarin.Android.IdentityBinding
             }
         }
 
-        protected global::System.Collections.Generic.IDictionary<string, string>? OtherNewIdentities {
+        internal unsafe global::System.Collections.Generic.IDictionary<string, string>? OtherNewIdentities {
             [Register ("getOtherNewIdentities", "()Ljava/util/Map;", "GetGetOtherNewIdentitiesHandler")]
             get {
                 // This map is keyed by plain strings, unlike the IdentityType-keyed maps.
@@ -67,14 +67,14 @@ namespace zalvaNor.Xamarin.Android.IdentityBinding
             }
         }
 
-        protected global::System.Collections.Generic.IDictionary<string, string>? OtherOldIdentities {
+        internal unsafe global::System.Collections.Generic.IDictionary<string, string>? OtherOldIdentities {
             [Register ("getOtherOldIdentities", "()Ljava/util/Map;", "GetGetOtherOldIdentitiesHandler")]
             get {
                 return global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle(_members.InstanceMethods.InvokeAbstractObjectMethod("getOtherOldIdentities.()Ljava/util/Map;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 
-        public IUserAliasHandler? UserAliasHandler {
+        public unsafe IUserAliasHandler? UserAliasHandler {
             [Register ("getUserAliasHandler", "()Lcom/zalvanor/identity/UserAliasHandler;", "GetGetUserAliasHandlerHandler")]
             get {
                 // This returns the existing managed peer when the Java handler has one, otherwise
@@ -82,7 +82,7 @@ namespace zalvaNor.Xamarin.Android.IdentityBinding
                 return global::Java.Lang.Object.GetObject<IUserAliasHandler>(_members.InstanceMethods.InvokeAbstractObjectMethod("getUserAliasHandler.()Lcom/zalvanor/identity/UserAliasHandler;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
-        public global::System.Collections.Generic.IDictionary<zalvaNor.Xamarin.AndroidBinding.ZalvaNor.IdentityType, string>? UserIdentities {
+        public unsafe global::System.Collections.Generic.IDictionary<zalvaNor.Xamarin.AndroidBinding.ZalvaNor.IdentityType, string>? UserIdentities {
             [Register ("getUserIdentities", "()Ljava/util/Map;", "GetGetUserIdentitiesHandler")]
             get {
                 return global::Android.Runtime.JavaDictionary<zalvaNor.Xamarin.AndroidBinding.ZalvaNor.IdentityType, string>.FromJniHandle(_members.InstanceMethods.InvokeAbstractObjectMethod("getUserIdentities.()Ljava/util/Map;", this, null).Handle, JniHandleOwnership.TransferLocalRef);

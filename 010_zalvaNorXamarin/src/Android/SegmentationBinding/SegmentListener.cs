@@ -4,13 +4,8 @@ using Android.Runtime;
 namespace zalvaNor.Xamarin.Android.SegmentationBinding
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.zalvanor.segmentation']/interface[@name='SegmentListener']"
-	[Register ("com/zalvanor/segmentation/SegmentListener", DoNotGenerateAcw=true)]
+	// (its Register attribute and onSegmentsRetrieved are declared in ISegmentListener.cs)
 	public partial interface ISegmentListener : IJavaObject {
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.zalvanor.segmentation']/interface[@name='SegmentListener']/method[@name='onSegmentsRetrieved' and count(parameter)=1 and parameter[1][@type='com.zalvanor.segmentation.SegmentMembership']]"
-		[Register ("onSegmentsRetrieved", "(Lcom/zalvanor/segmentation/SegmentMembership;)V", "GetOnSegmentsRetrieved_Lcom_zalvanor_segmentation_SegmentMembership_Handler:zalvaNor.Xamarin.Android.SegmentationBinding.ISegmentListenerInvoker, zalvaNor.Android", ApiSince=0)]
-		void OnSegmentsRetrieved (zalvaNor.Xamarin.Android.SegmentationBinding.SegmentMembership? p0);
-		
 	}
 	
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.zalvanor.segmentation']/interface[@name='SegmentListener']"

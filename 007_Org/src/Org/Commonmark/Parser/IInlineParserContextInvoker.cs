@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Org.Commonmark.Parser {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='org.commonmark.parser']/interface[@name='InlineParserContext']"

@@ -173,7 +173,7 @@ namespace Kotlin.Reflect.Full {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null cause reaches the Java constructor as null.
-				__args [0] = new JniArgumentValue (cause == null ? IntPtr.Zero : ((global::Java.Lang.Object) cause).Handle);
+				__args [0] = new JniArgumentValue (cause == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) cause).Handle);
 				var __rm = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				SetHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);

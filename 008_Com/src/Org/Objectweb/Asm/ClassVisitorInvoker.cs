@@ -24,7 +24,7 @@ namespace Org.Objectweb.Asm {
 			get { return _members; }
 		}
 
-		protected override Type ThresholdType {
+		protected override global::System.Type ThresholdType {
 			get { return _members.ManagedPeerType; }
 		}
 	}

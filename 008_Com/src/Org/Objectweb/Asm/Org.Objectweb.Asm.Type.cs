@@ -46,7 +46,7 @@ namespace Org.Objectweb.Asm {
 		/// "(IJ)D" that is 1 + 1 + 2 = 4, with a return size of 2, so 4 &lt;&lt; 2 | 2 = 18. Unpack
 		/// it with &gt;&gt; 2 and &amp; 3.
 		/// </summary>
-		public int ArgumentsAndReturnSizes {
+		public unsafe int ArgumentsAndReturnSizes {
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.objectweb.asm']/class[@name='Type']/method[@name='getArgumentsAndReturnSizes' and count(parameter)=0]"
 			[Register ("getArgumentsAndReturnSizes", "()I", "")]
 			get {
@@ -64,7 +64,7 @@ namespace Org.Objectweb.Asm {
 			}
 		}
 
-		public string? ClassName {
+		public unsafe string? ClassName {
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.objectweb.asm']/class[@name='Type']/method[@name='getClassName' and count(parameter)=0]"
 			[Register ("getClassName", "()Ljava/lang/String;", "")]
 			get {
@@ -81,7 +81,7 @@ namespace Org.Objectweb.Asm {
 			}
 		}
 
-		public string? Descriptor {
+		public unsafe string? Descriptor {
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.objectweb.asm']/class[@name='Type']/method[@name='getDescriptor' and count(parameter)=0]"
 			[Register ("getDescriptor", "()Ljava/lang/String;", "")]
 			get {
@@ -97,7 +97,7 @@ namespace Org.Objectweb.Asm {
 		/// <summary>
 		/// Count of leading '[' in the descriptor: "[[I" gives 2.
 		/// </summary>
-		public int Dimensions {
+		public unsafe int Dimensions {
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.objectweb.asm']/class[@name='Type']/method[@name='getDimensions' and count(parameter)=0]"
 			[Register ("getDimensions", "()I", "")]
 			get {
@@ -110,7 +110,7 @@ namespace Org.Objectweb.Asm {
 			}
 		}
 
-		public global::Org.Objectweb.Asm.Type? ElementType {
+		public unsafe global::Org.Objectweb.Asm.Type? ElementType {
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.objectweb.asm']/class[@name='Type']/method[@name='getElementType' and count(parameter)=0]"
 			[Register ("getElementType", "()Lorg/objectweb/asm/Type;", "")]
 			get {
@@ -127,7 +127,7 @@ namespace Org.Objectweb.Asm {
 		/// Slash form without the leading L and the trailing ;. For example, "java/lang/String"
 		/// here is "Ljava/lang/String;" in Descriptor.
 		/// </summary>
-		public string? InternalName {
+		public unsafe string? InternalName {
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.objectweb.asm']/class[@name='Type']/method[@name='getInternalName' and count(parameter)=0]"
 			[Register ("getInternalName", "()Ljava/lang/String;", "")]
 			get {
@@ -140,7 +140,7 @@ namespace Org.Objectweb.Asm {
 			}
 		}
 
-		public global::Org.Objectweb.Asm.Type? ReturnType {
+		public unsafe global::Org.Objectweb.Asm.Type? ReturnType {
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.objectweb.asm']/class[@name='Type']/method[@name='getReturnType' and count(parameter)=0]"
 			[Register ("getReturnType", "()Lorg/objectweb/asm/Type;", "")]
 			get {
@@ -157,7 +157,7 @@ namespace Org.Objectweb.Asm {
 		/// Stack or local slots the value takes: 0 for void, 2 for long and double, and 1 for every
 		/// other type.
 		/// </summary>
-		public int Size {
+		public unsafe int Size {
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.objectweb.asm']/class[@name='Type']/method[@name='getSize' and count(parameter)=0]"
 			[Register ("getSize", "()I", "")]
 			get {
@@ -174,7 +174,7 @@ namespace Org.Objectweb.Asm {
 		/// One of the sort constants below, from Void (0) to Method (11). Compare against those
 		/// constants rather than literal numbers.
 		/// </summary>
-		public int Sort {
+		public unsafe int Sort {
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.objectweb.asm']/class[@name='Type']/method[@name='getSort' and count(parameter)=0]"
 			[Register ("getSort", "()I", "")]
 			get {

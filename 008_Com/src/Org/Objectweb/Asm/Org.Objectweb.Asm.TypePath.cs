@@ -27,7 +27,7 @@ namespace Org.Objectweb.Asm {
 
 		internal TypePath (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		public int Length {
+		public unsafe int Length {
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.objectweb.asm']/class[@name='TypePath']/method[@name='getLength' and count(parameter)=0]"
 			[Register ("getLength", "()I", "")]
 			get {

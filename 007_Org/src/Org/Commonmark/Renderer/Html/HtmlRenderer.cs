@@ -437,7 +437,7 @@ namespace Org.Commonmark.Renderer.Html {
 		/// implement this interface but have no managed peer of their own.
 		/// </summary>
 		[global::Android.Runtime.Register ("org/commonmark/renderer/html/HtmlRenderer$HtmlRendererExtension", "", "Org.Commonmark.Renderer.Html.HtmlRenderer/IHtmlRendererExtensionInvoker")]
-		public interface IHtmlRendererExtension : global::Org.Commonmark.Renderer.IExtension, IJavaObject, IJavaPeerable {
+		public interface IHtmlRendererExtension : global::Org.Commonmark.IExtension, IJavaObject, IJavaPeerable {
 			/// <summary>
 			/// The connector string is "handler:type, assembly", so renaming the invoker, its
 			/// handler or the assembly breaks registration of managed implementations.

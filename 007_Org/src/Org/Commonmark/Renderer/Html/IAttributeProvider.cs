@@ -13,7 +13,7 @@ namespace Org.Commonmark.Renderer.Html {
 	[global::Android.Runtime.Register ("org/commonmark/renderer/html/AttributeProvider", DoNotGenerateAcw=true)]
 	public interface IAttributeProvider : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.commonmark.renderer.html']/interface[@name='AttributeProvider']/method[@name='setAttributes' and count(parameter)=3 and parameter[1][@type='org.commonmark.node.Node'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.util.Map&lt;java.lang.String, java.lang.String&gt;']]"
-		[Register ("setAttributes", "(Lorg/commonmark/node/Node;Ljava/lang/String;Ljava/util/Map;)V", "GetSetAttributes_Lorg_commonmark_node_Node_Ljava_lang_String_Ljava_util_Map_Handler:Org.Commonmark.Renderer.Html.IAttributeProviderInvoker, io.norvinia.markwon.core"), global::Java.Interop.JavaTypeParameters (new global::System.Type[]{null,null,typeof (global::Java.Util.IMap)})]
+		[Register ("setAttributes", "(Lorg/commonmark/node/Node;Ljava/lang/String;Ljava/util/Map;)V", "GetSetAttributes_Lorg_commonmark_node_Node_Ljava_lang_String_Ljava_util_Map_Handler:Org.Commonmark.Renderer.Html.IAttributeProviderInvoker, io.norvinia.markwon.core"), global::Java.Interop.JavaTypeParameters (new string []{null,null,"java.util.Map"})]
 		void SetAttributes (global::Org.Commonmark.Node.Node p0, string p1, global::System.Collections.Generic.IDictionary<string, string> p2);
 
 	}

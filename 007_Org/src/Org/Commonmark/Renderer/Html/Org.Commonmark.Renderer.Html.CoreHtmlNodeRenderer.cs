@@ -8,7 +8,7 @@ namespace Org.Commonmark.Renderer.Html {
 	/// org/commonmark/renderer/html/CoreHtmlNodeRenderer
 	/// </java-name>
 	[global::Android.Runtime.Register ("org/commonmark/renderer/html/CoreHtmlNodeRenderer", DoNotGenerateAcw=true)]
-	public class CoreHtmlNodeRenderer : global::Org.Commonmark.Node.AbstractVisitor, global::Org.Commonmark.Renderer.Html.INodeRenderer {
+	public class CoreHtmlNodeRenderer : global::Org.Commonmark.Node.AbstractVisitor, global::Org.Commonmark.Renderer.INodeRenderer {
 		static Delegate cb_getNodeTypes;
 #pragma warning disable 0169
 		static Delegate GetGetNodeTypesHandler ()

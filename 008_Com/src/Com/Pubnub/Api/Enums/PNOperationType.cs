@@ -54,7 +54,7 @@ namespace Com.Pubnub.Api.Enums {
 		/// caller. Every nested class chains to it, from both its wrapping constructor and its
 		/// no-argument constructor.
 		/// </summary>
-		protected PNOperationType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		internal PNOperationType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 

@@ -194,7 +194,7 @@ namespace Com.Talrania.Api.Representations {
 		}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public AndroidAppStateJson () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe AndroidAppStateJson () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle here means the object was already created from the Java side and
 			// bound while the base constructor ran. Creating a second Java instance would leave

@@ -50,7 +50,7 @@ namespace Com.Fasterxml.Jackson.Core.Type {
     /// </summary>
     protected ResolvedType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
     [Register (".ctor", "()V", "")]
-    public ResolvedType () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+    public unsafe ResolvedType () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
     {
       // A handle can already be set when a subclass was created from the Java side. In that case
       // no second Java object may be created, or the wrapper would point at the wrong instance.

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Fasterxml.Jackson.Core.Util {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.fasterxml.jackson.core.util']/interface[@name='Instantiatable']"
 	[Register ("com/fasterxml/jackson/core/util/Instantiatable", DoNotGenerateAcw=true)]
-	public partial interface IInstantiatable {
+	public partial interface IInstantiatable : IJavaObject, IJavaPeerable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.fasterxml.jackson.core.util']/interface[@name='Instantiatable']/method[@name='createInstance' and count(parameter)=0]"
 		[Register ("createInstance", "()Ljava/lang/Object;", "GetCreateInstanceHandler:Com.Fasterxml.Jackson.Core.Util.IInstantiatableInvoker, Miribex.Core.Droid")]

@@ -34,7 +34,7 @@ namespace Com.Fasterxml.Jackson.Core.Util
 
         static readonly JniPeerMembers _members = new XAPeerMembers ("com/fasterxml/jackson/core/util/VersionUtil", typeof (VersionUtil));
         [global::Android.Runtime.Register (".ctor", "()V", "")]
-        protected VersionUtil () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        protected unsafe VersionUtil () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A nonzero handle means a Java peer is already bound to this object, so creating
             // another here would orphan one of them.

@@ -35,7 +35,7 @@ namespace Com.Fasterxml.Jackson.Databind.Ext {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fasterxml.jackson.databind.ext']/class[@name='Java7Handlers']/constructor[@name='Java7Handlers' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public Java7Handlers () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe Java7Handlers () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// If a peer is already attached when this constructor runs, skip creating a second
 			// Java object.

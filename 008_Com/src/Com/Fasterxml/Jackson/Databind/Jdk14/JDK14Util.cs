@@ -34,7 +34,7 @@ namespace Com.Fasterxml.Jackson.Databind.Jdk14 {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fasterxml.jackson.databind.jdk14']/class[@name='JDK14Util']/constructor[@name='JDK14Util' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public JDK14Util () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe JDK14Util () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// If a peer is already attached when this constructor runs, skip creating a second
 			// Java object.

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Fasterxml.Jackson.Databind.Ser {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.fasterxml.jackson.databind.ser' and count(BasicSerializerFactory) > 0]/class[@name='BasicSerializerFactory' and count(.) > 0]"

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Fasterxml.Jackson.Module.Kotlin {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.fasterxml.jackson.module.kotlin' and count(TypesKt) > 0]/class[@name='TypesKt' and count(.) > 0]"

@@ -8,7 +8,7 @@ namespace Com.Fasterxml.Jackson.Databind.Jsontype.Impl {
     /// get one.
     /// </summary>
     [global::Android.Runtime.Register ("com/fasterxml/jackson/databind/jsontype/impl/AsWrapperTypeSerializer", DoNotGenerateAcw=true)]
-    public class AsWrapperTypeSerializer : global::Com.Fasterxml.Jackson.Databind.Jsontype.TypeSerializerBase {
+    public class AsWrapperTypeSerializer : global::Com.Fasterxml.Jackson.Databind.Jsontype.Impl.TypeSerializerBase {
         static Delegate cb_getTypeInclusion;
         static Delegate cb__validTypeId_Ljava_lang_String_;
         internal static new IntPtr class_ref {

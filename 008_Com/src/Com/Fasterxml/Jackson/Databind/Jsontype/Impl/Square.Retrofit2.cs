@@ -8,7 +8,7 @@ namespace Com.Fasterxml.Jackson.Databind.Jsontype.Impl {
     /// for this type itself; only managed subclasses get one.
     /// </summary>
     [global::Android.Runtime.Register ("com/fasterxml/jackson/databind/jsontype/impl/AsWrapperTypeDeserializer", DoNotGenerateAcw=true)]
-    public class AsWrapperTypeDeserializer : global::Com.Fasterxml.Jackson.Databind.Jsontype.TypeDeserializerBase {
+    public class AsWrapperTypeDeserializer : global::Com.Fasterxml.Jackson.Databind.Jsontype.Impl.TypeDeserializerBase {
         static Delegate cb_getTypeInclusion;
         internal static new IntPtr class_ref {
             get {

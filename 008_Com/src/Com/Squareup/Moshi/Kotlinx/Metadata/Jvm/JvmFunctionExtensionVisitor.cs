@@ -21,7 +21,7 @@ namespace Com.Squareup.Moshi.Kotlinx.Metadata.Jvm {
 		/// Wraps an existing Java object. The transfer value decides whether this wrapper takes
 		/// over the incoming reference.
 		/// </summary>
-		protected JvmFunctionExtensionVisitor (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		internal JvmFunctionExtensionVisitor (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
 		public unsafe JvmFunctionExtensionVisitor () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)

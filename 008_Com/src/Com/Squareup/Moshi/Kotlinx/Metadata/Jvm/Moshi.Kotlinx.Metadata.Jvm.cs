@@ -569,7 +569,7 @@ namespace Com.Squareup.Moshi.Kotlinx.Metadata.Jvm {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.squareup.moshi.kotlinx.metadata.jvm']/class[@name='KmModule']/method[@name='&lt;init&gt;' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public KmModule () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe KmModule () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

@@ -107,7 +107,7 @@ namespace Com.Squareup.Moshi.Kotlinx.Metadata.Internal.Metadata {
 		internal MemberKind (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		/// <java-name>getNumber</java-name>
-		public int Number {
+		public unsafe int Number {
 			// Number is the Java getNumber() result. The *Value constants above are compile-time
 			// ints, so they work in switch cases without a JNI call; Number costs one call per
 			// read.

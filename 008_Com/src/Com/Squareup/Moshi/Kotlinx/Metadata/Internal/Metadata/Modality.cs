@@ -103,7 +103,7 @@ namespace Com.Squareup.Moshi.Kotlinx.Metadata.Internal.Metadata {
 		internal Modality (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		/// <java-name>getNumber</java-name>
-		public int Number {
+		public unsafe int Number {
 			// The compile-time constants are FinalValue 0, OpenValue 1, AbstractValue 2 and
 			// SealedValue 3. They are not in name order, so do not assume alphabetical or
 			// declaration order when comparing numbers.

@@ -130,7 +130,7 @@ namespace Com.Squareup.Moshi.Kotlinx.Metadata.Internal.Metadata {
 		internal Visibility (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		/// <java-name>getNumber</java-name>
-		public int Number {
+		public unsafe int Number {
 			// The numbers are not ordered by access. InternalValue is 0 and PublicValue is 3,
 			// while PrivateToThisValue 4 and LocalValue 5 come after Public, so a comparison such
 			// as "Number > PrivateValue" does not mean "more visible".

@@ -425,7 +425,7 @@ namespace Kotlin.Reflect.Jvm.Internal.Impl.Descriptors.Annotations
                 var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
                 // GetArray copies the Java array into a new managed array and takes over the local
                 // reference, so changing the result leaves the Java enum untouched.
-                return JNIEnv.GetArray<global::Kotlin.Reflect.Jvm.Internal.Impl.Descriptors.Annotations.KotlinTarget> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return (global::Kotlin.Reflect.Jvm.Internal.Impl.Descriptors.Annotations.KotlinTarget[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Kotlin.Reflect.Jvm.Internal.Impl.Descriptors.Annotations.KotlinTarget));
             } finally {
             }
         }

@@ -1,3 +1,4 @@
+using Java.Interop;
 using System;
 using Android.Runtime;
 
@@ -39,7 +40,7 @@ namespace Kotlin.Reflect.Jvm.Internal.Impl.Resolve.Constants
 		}
 #pragma warning restore CA1416, CA1418
 
-		protected ErrorValue (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		internal ErrorValue (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 

@@ -37,7 +37,7 @@ namespace Kotlin.Reflect.Jvm.Internal.Impl.Resolve.Constants {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='kotlin.reflect.jvm.internal.impl.resolve.constants']/class[@name='NullValue']/constructor[@name='NullValue' and count(parameter)=0]"
 		[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-		public NullValue () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NullValue () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A base constructor may already have bound a Java object. Returning keeps this
 			// wrapper tied to that one instead of creating a second.

@@ -9,6 +9,8 @@ namespace Com.Squareup.Moshi.Kotlinpoet.Classinspector.Elements.Shaded.Com.Googl
 	[global::Android.Runtime.Register ("com/squareup/moshi/kotlinpoet/classinspector/elements/shaded/com/google/common/base/Converter", DoNotGenerateAcw=true)]
 	[global::Java.Interop.JavaTypeParameters (new string [] {"A","B"})]
 	public abstract class Converter : global::Java.Lang.Object, global::Com.Squareup.Moshi.Kotlinpoet.Classinspector.Elements.Shaded.Com.Google.Common.Base.IFunction, global::Java.Util.Functions.IFunction {
+		// The Java equals(Object) of the interface is the inherited Java.Lang.Object equality.
+		bool global::Com.Squareup.Moshi.Kotlinpoet.Classinspector.Elements.Shaded.Com.Google.Common.Base.IFunction.Equals (global::Java.Lang.Object p0) => Equals ((object) p0);
 
 		// Caches the Java class and method lookups for Converter, keyed by the JNI signature
 		// strings used in the calls below.

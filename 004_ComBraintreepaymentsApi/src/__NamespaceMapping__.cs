@@ -1,0 +1,8 @@
+using System;
+delegate bool _JniMarshal_PP_Z (IntPtr jnienv, IntPtr klass);
+delegate void _JniMarshal_PP_V (IntPtr jnienv, IntPtr klass);
+delegate void _JniMarshal_PPL_V (IntPtr jnienv, IntPtr klass, IntPtr p0);
+delegate void _JniMarshal_PPI_V (IntPtr jnienv, IntPtr klass, int p0);
+delegate IntPtr _JniMarshal_PP_L (IntPtr jnienv, IntPtr klass);
+delegate void _JniMarshal_PPILL_V (IntPtr jnienv, IntPtr klass, int p0, IntPtr p1, IntPtr p2);
+delegate void _JniMarshal_PPLZ_V (IntPtr jnienv, IntPtr klass, IntPtr p0, bool p1);

@@ -1,0 +1,30 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Miribex.Core.Models.Chat {
+	[global::Android.Runtime.Register ("com/miribex/core/models/chat/FentetecTypingIndicator", DoNotGenerateAcw=true)]
+	public partial class FentetecTypingIndicator : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/miribex/core/models/chat/FentetecTypingIndicator", typeof (FentetecTypingIndicator));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected FentetecTypingIndicator (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

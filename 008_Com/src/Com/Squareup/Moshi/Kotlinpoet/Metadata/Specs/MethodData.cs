@@ -1,0 +1,30 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Squareup.Moshi.Kotlinpoet.Metadata.Specs {
+	[global::Android.Runtime.Register ("com/squareup/moshi/kotlinpoet/metadata/specs/MethodData", DoNotGenerateAcw=true)]
+	public sealed partial class MethodData : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/squareup/moshi/kotlinpoet/metadata/specs/MethodData", typeof (MethodData));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal MethodData (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,183 @@
+// Part 008 (Miribex.Core.Droid): the bytecode reader (Org.Objectweb.Asm) and the JSON settings
+// (Com.Fasterxml.Jackson) it holds. The A jobs read real class-file bytes (by default the small
+// class shipped as test data, tests/Bindings.Tests/Data/Greeter.class, compiled from Greeter.java).
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Org.Objectweb.Asm;
+using Org.Objectweb.Asm.Signature;
+using AsmType = Org.Objectweb.Asm.Type;
+
+namespace Example
+{
+	public static class Part008
+	{
+		const int Asm9 = 9 << 16;
+
+		public static string ClassFile (string [] input)
+		{
+			if (input.Length > 0 && input [0].EndsWith (".class"))
+				return input [0];
+			for (var d = new DirectoryInfo (AppContext.BaseDirectory); d != null; d = d.Parent) {
+				var f = Path.Combine (d.FullName, "tests", "Bindings.Tests", "Data", "Greeter.class");
+				if (File.Exists (f))
+					return f;
+			}
+			throw new FileNotFoundException ("Greeter.class");
+		}
+
+		/// <summary>The app's visitors: each prints what the reader sent it.</summary>
+		public class PrintingClassVisitor : ClassVisitor
+		{
+			public readonly List<string> Seen = new List<string> ();
+			public PrintingClassVisitor () : base (Asm9) { }
+			void Log (string s) { Seen.Add (s); Console.WriteLine (s); }
+
+			public override void Visit (int version, int access, string name, string signature, string superName, string [] interfaces) =>
+				Log ($"class {name} version={version & 0xFFFF} access=0x{access:X} super={superName} interfaces=[{string.Join (", ", interfaces ?? new string [0])}] signature={signature}");
+			public override void VisitSource (string source, string debug) => Log ($"source {source}");
+			public override AnnotationVisitor VisitAnnotation (string descriptor, bool visible) { Log ($"annotation {descriptor} visible={visible}"); return new PrintingAnnotationVisitor (this, "  "); }
+			public override void VisitInnerClass (string name, string outerName, string innerName, int access) => Log ($"inner class {name}");
+			public override FieldVisitor VisitField (int access, string name, string descriptor, string signature, Java.Lang.Object value)
+			{
+				Log ($"field {name} {descriptor} access=0x{access:X} value={value?.ToString () ?? "none"} signature={signature}");
+				return new PrintingFieldVisitor (this);
+			}
+			public override MethodVisitor VisitMethod (int access, string name, string descriptor, string signature, string [] exceptions)
+			{
+				Log ($"method {name}{descriptor} access=0x{access:X} throws=[{string.Join (", ", exceptions ?? new string [0])}] signature={signature}");
+				return new PrintingMethodVisitor (this);
+			}
+			public override void VisitEnd () => Log ("end of class");
+			internal void Add (string s) => Log (s);
+		}
+
+		class PrintingAnnotationVisitor : AnnotationVisitor
+		{
+			readonly PrintingClassVisitor owner; readonly string indent;
+			public PrintingAnnotationVisitor (PrintingClassVisitor owner, string indent) : base (Asm9) { this.owner = owner; this.indent = indent; }
+			public override void Visit (string name, Java.Lang.Object value) => owner.Add ($"{indent}{name} = {value}");
+			public override void VisitEnum (string name, string descriptor, string value) => owner.Add ($"{indent}{name} = {descriptor}.{value}");
+		}
+
+		class PrintingFieldVisitor : FieldVisitor
+		{
+			readonly PrintingClassVisitor owner;
+			public PrintingFieldVisitor (PrintingClassVisitor owner) : base (Asm9) { this.owner = owner; }
+			public override AnnotationVisitor VisitAnnotation (string descriptor, bool visible) { owner.Add ($"  field annotation {descriptor}"); return null; }
+		}
+
+		class PrintingMethodVisitor : MethodVisitor
+		{
+			readonly PrintingClassVisitor owner;
+			int insns;
+			public PrintingMethodVisitor (PrintingClassVisitor owner) : base (Asm9) { this.owner = owner; }
+			public override AnnotationVisitor VisitAnnotation (string descriptor, bool visible) { owner.Add ($"  method annotation {descriptor}"); return null; }
+			public override void VisitInsn (int opcode) => insns++;
+			public override void VisitVarInsn (int opcode, int var) => insns++;
+			public override void VisitJumpInsn (int opcode, Label label) => insns++;
+			public override void VisitTypeInsn (int opcode, string type) { insns++; owner.Add ($"  new/cast {type}"); }
+			public override void VisitFieldInsn (int opcode, string o, string name, string descriptor) { insns++; owner.Add ($"  field access {o}.{name}"); }
+			public override void VisitMethodInsn (int opcode, string o, string name, string descriptor, bool isInterface) { insns++; owner.Add ($"  calls {o}.{name}{descriptor}"); }
+			public override void VisitLdcInsn (Java.Lang.Object value) { insns++; owner.Add ($"  constant {value}"); }
+			public override void VisitLineNumber (int line, Label start) => owner.Add ($"  line {line}");
+			public override void VisitLocalVariable (string name, string descriptor, string signature, Label start, Label end, int index) => owner.Add ($"  local {index} {name} {descriptor}");
+			public override void VisitMaxs (int maxStack, int maxLocals) => owner.Add ($"  {insns} instructions, maxStack={maxStack} maxLocals={maxLocals}");
+		}
+
+		/// <summary>008-A1 [file.class]: reads a class file into C# visitors.</summary>
+		public static void JobA1 (string [] input)
+		{
+			var reader = new ClassReader (File.ReadAllBytes (ClassFile (input)));
+			reader.Accept (new PrintingClassVisitor (), input.Contains ("skip-debug") ? ClassReader.SkipDebug : 0);
+		}
+
+		/// <summary>008-A2 [file.class]: the class header and constant pool through ClassReader's getters.</summary>
+		public static void JobA2 (string [] input)
+		{
+			var reader = new ClassReader (File.ReadAllBytes (ClassFile (input)));
+			Console.WriteLine ($"class {reader.ClassName} extends {reader.SuperName} implements [{string.Join (", ", reader.GetInterfaces ())}]");
+			Console.WriteLine ($"access=0x{reader.Access:X} header at {reader.Header}, {reader.ItemCount} pool entries, longest string {reader.MaxStringLength}");
+			Console.WriteLine ($"magic 0x{reader.ReadInt (0):X8} version {reader.ReadUnsignedShort (6)}.{reader.ReadUnsignedShort (4)} this_class via ReadClass: {reader.ReadClass (reader.Header + 2, new char [reader.MaxStringLength])}");
+			for (int i = 1; i < reader.ItemCount; i++) {
+				int offset = reader.GetItem (i);
+				if (offset == 0)
+					continue;
+				int tag = reader.ReadByte (offset - 1);
+				if (tag == 3 || tag == 4 || tag == 5 || tag == 6 || tag == 8)
+					Console.WriteLine ($"  #{i} tag {tag}: {reader.ReadConst (i, new char [reader.MaxStringLength])}");
+			}
+		}
+
+		/// <summary>008-A3 [descriptor...]: Type statics and getters.</summary>
+		public static void JobA3 (string [] input)
+		{
+			var descriptors = input.Length > 0 ? input : new [] { "(ILjava/lang/String;[J)Ljava/util/List;", "[[Ljava/lang/Object;", "D" };
+			foreach (var d in descriptors) {
+				if (d.StartsWith ("(")) {
+					var args = AsmType.GetArgumentTypes (d);
+					var ret = AsmType.GetReturnType (d);
+					int sizes = AsmType.GetArgumentsAndReturnSizes (d);
+					Console.WriteLine ($"method {d}: args [{string.Join (", ", args.Select (a => a.ClassName))}] returns {ret.ClassName}; arg slots {sizes >> 2} (with this), return size {sizes & 3}");
+					Console.WriteLine ($"  rebuilt: {AsmType.GetMethodDescriptor (ret, args)}; load opcodes [{string.Join (", ", args.Select (a => a.GetOpcode (21)))}]");
+				} else {
+					var t = AsmType.GetType (d);
+					Console.WriteLine ($"type {d}: sort {t.Sort} class {t.ClassName} internal {t.InternalName} size {t.Size}" + (t.Sort == 9 ? $" dims {t.Dimensions} element {t.ElementType.ClassName}" : ""));
+				}
+			}
+			Console.WriteLine ($"object type java/lang/String: {AsmType.GetObjectType ("java/lang/String").Descriptor}; INT_TYPE: {AsmType.IntType.ClassName}");
+		}
+
+		/// <summary>The app's signature visitor: prints the structure it is walked through.</summary>
+		public class PrintingSignatureVisitor : SignatureVisitor
+		{
+			public readonly List<string> Events = new List<string> ();
+			public PrintingSignatureVisitor () : base (Asm9) { }
+			public override void VisitFormalTypeParameter (string name) => Events.Add ("type parameter " + name);
+			public override SignatureVisitor VisitClassBound () { Events.Add ("class bound"); return this; }
+			public override SignatureVisitor VisitInterfaceBound () { Events.Add ("interface bound"); return this; }
+			public override SignatureVisitor VisitSuperclass () { Events.Add ("superclass"); return this; }
+			public override SignatureVisitor VisitInterface () { Events.Add ("interface"); return this; }
+			public override SignatureVisitor VisitParameterType () { Events.Add ("parameter"); return this; }
+			public override SignatureVisitor VisitReturnType () { Events.Add ("returns"); return this; }
+			public override void VisitBaseType (char descriptor) => Events.Add ("base " + descriptor);
+			public override void VisitTypeVariable (string name) => Events.Add ("type variable " + name);
+			public override SignatureVisitor VisitArrayType () { Events.Add ("array of"); return this; }
+			public override void VisitClassType (string name) => Events.Add ("class " + name);
+			public override SignatureVisitor VisitTypeArgument (char wildcard) { Events.Add ("type argument " + wildcard); return this; }
+			public override void VisitTypeArgument () => Events.Add ("type argument *");
+			public override void VisitEnd () => Events.Add ("end");
+		}
+
+		/// <summary>008-A4 [signature...]: walks generic signatures and rebuilds them with SignatureWriter.</summary>
+		public static void JobA4 (string [] input)
+		{
+			var signatures = input.Length > 0 ? input : new [] { "<T::Ljava/lang/Comparable<TT;>;>Ljava/lang/Object;Ljava/lang/Runnable;", "(Ljava/util/Map<Ljava/lang/String;+Ljava/lang/Number;>;[TT;)Ljava/util/List<*>;" };
+			foreach (var s in signatures) {
+				var visitor = new PrintingSignatureVisitor ();
+				new SignatureReader (s).Accept (visitor);
+				Console.WriteLine ($"{s}: {string.Join (" | ", visitor.Events)}");
+				var writer = new SignatureWriter ();
+				new SignatureReader (s).Accept (writer);
+				Console.WriteLine ($"  rebuilt: {writer} (same: {writer.ToString () == s})");
+			}
+		}
+
+		/// <summary>008-A5 [typePath...]: type references and type paths.</summary>
+		public static void JobA5 (string [] input)
+		{
+			var paths = input.Length > 0 ? input : new [] { "[0;*", ".1;[" };
+			foreach (var p in paths) {
+				var path = TypePath.FromString (p);
+				Console.WriteLine ($"path '{p}': {path.Length} steps: {string.Join (", ", Enumerable.Range (0, path.Length).Select (i => $"{path.GetStep (i)}({path.GetStepArgument (i)})"))}; toString {path}");
+			}
+			var bound = TypeReference.NewTypeParameterBoundReference (TypeReference.ClassTypeParameterBound, 1, 2);
+			Console.WriteLine ($"type parameter bound: sort {bound.Sort} parameter {bound.TypeParameterIndex} bound {bound.TypeParameterBoundIndex} value 0x{bound.Value:X8}");
+			var super = TypeReference.NewSuperTypeReference (-1);
+			Console.WriteLine ($"super type -1: sort {super.Sort} index {super.SuperTypeIndex}; exception 3: index {TypeReference.NewExceptionReference (3).ExceptionIndex}");
+			var back = new TypeReference (bound.Value);
+			Console.WriteLine ($"rebuilt from value: sort {back.Sort} parameter {back.TypeParameterIndex} bound {back.TypeParameterBoundIndex}");
+		}
+	}
+}

@@ -78,7 +78,6 @@ namespace Example
 				lp.AddControlParameter (k, v);
 			buo.GenerateShortUrl (context, lp, new LinkListener ("content"));
 			Console.WriteLine ("GetShortUrl (same data): " + buo.GetShortUrl (context, lp));
-			var parameters = new JSONObject ("{}");
 			var builder = new BranchShortLinkBuilder (context).SetAlias (alias + "-b").SetChannel (channel).SetFeature ("invite")
 				.SetStage ("new-user").SetCampaign ("spring-2026")
 				.SetParameters (new JSONObject ("{" + string.Join (",", Pairs (input).Select (p => $"\"{p.Key}\":\"{p.Value}\"")) + "}"));
@@ -207,7 +206,7 @@ namespace Example
 			var context = Android.App.Application.Context;
 			var activity = NewActivity ();
 			string channel = Arg (input, 0, "sms"), user = Arg (input, 1, "user-1");
-			int credits = int.Parse (Arg (input, 2, "10")), redeem = int.Parse (Arg (input, 3, "4"));
+			int credits = int.Parse (Arg (input, 2, "10")), redeem = int.Parse (Arg (input, 3, "6"));
 			string url = Content ("invite/" + user, "Invite from " + user).GetShortUrl (context, new LinkProperties ().SetChannel (channel).SetFeature ("referral").AddControlParameter ("$deeplink_path", "invite/" + user));
 			Branch.RegisterPlugin ("Xamarin", "1.0");
 			var branch = Branch.Instance;
@@ -255,7 +254,7 @@ namespace Example
 			handler.OnCurrentActivityDestroyed (NewActivity ());
 		}
 
-		/// <summary>003-8: [branch key] [uri scheme] [json]: the integration and routing validators, BranchUtil and its JsonReader.</summary>
+		/// <summary>003-8: [branch key] [uri scheme] [json] [deep link path]: the integration and routing validators, BranchUtil and its JsonReader.</summary>
 		public static void Job8 (string [] input)
 		{
 			var context = Android.App.Application.Context;
@@ -265,6 +264,11 @@ namespace Example
 			IntegrationValidator.Validate (context);
 			Console.WriteLine ("IntegrationValidator:\n" + Vm.CallStatic ("android/util/Log", "logcat.(Ljava/lang/String;)Ljava/lang/String;", "BranchSDK_Doctor"));
 			var activity = NewActivity ();
+			string url = Content ("route/1", "Routed").GetShortUrl (context, new LinkProperties ().AddControlParameter ("$deeplink_path", Arg (input, 3, "products/7")));
+			Vm.CallStatic (Server, "click.(Ljava/lang/String;)V", url);   // the user taps the link, the app opens
+#pragma warning disable CS0618
+			Branch.Instance.ReInitSession (activity, (Branch.IBranchReferralInitListener) null);
+#pragma warning restore CS0618
 			DeepLinkRoutingValidator.Validate (new Java.Lang.Ref.WeakReference (activity));
 			Console.WriteLine ("DeepLinkRoutingValidator:\n" + Vm.CallStatic ("android/util/Log", "logcat.(Ljava/lang/String;)Ljava/lang/String;", "BranchSDK_Doctor"));
 			Console.WriteLine ($"BranchUtil: key={BranchUtil.ReadBranchKey (context)} testMode={BranchUtil.IsTestModeEnabled} 48dp={BranchUtil.DpToPx (context, 48)}px schemes={BranchUtil.GetDeepLinkSchemes (context)}");

@@ -5,13 +5,15 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using Com.Fasterxml.Jackson.Core.Format;
+using Com.Fasterxml.Jackson.Core.Util;
 using Org.Objectweb.Asm;
 using Org.Objectweb.Asm.Signature;
 using AsmType = Org.Objectweb.Asm.Type;
 
 namespace Example
 {
-	public static class Part008
+	public static partial class Part008
 	{
 		const int Asm9 = 9 << 16;
 
@@ -178,6 +180,122 @@ namespace Example
 			Console.WriteLine ($"super type -1: sort {super.Sort} index {super.SuperTypeIndex}; exception 3: index {TypeReference.NewExceptionReference (3).ExceptionIndex}");
 			var back = new TypeReference (bound.Value);
 			Console.WriteLine ($"rebuilt from value: sort {back.Sort} parameter {back.TypeParameterIndex} bound {back.TypeParameterBoundIndex}");
+		}
+			// ---- JSON settings ----------------------------------------------------------------------
+
+		/// <summary>The app's pretty printer: reads the settings it carries and sees Java's _withSpaces calls.</summary>
+		public class AppPrettyPrinter : DefaultPrettyPrinter
+		{
+			public readonly List<string> Calls = new List<string> ();
+			public AppPrettyPrinter () { }
+			public AppPrettyPrinter (DefaultPrettyPrinter from) : base (from) { }
+			public Separators Settings => Separators;
+			public bool Spaces => SpacesInObjectEntries;
+			public string FieldValue => ObjectFieldValueSeparatorWithSpaces;
+			protected override DefaultPrettyPrinter _withSpaces (bool state)
+			{
+				Calls.Add ($"_withSpaces({state})");
+				Console.WriteLine ($"  C# _withSpaces received {state}");
+				return base._withSpaces (state);
+			}
+		}
+
+		public class AppMinimalPrinter : MinimalPrettyPrinter
+		{
+			public AppMinimalPrinter (string root) : base (root) { }
+			public string Root => RootValueSeparator;
+			public Separators Settings => Separators;
+		}
+
+		static string Show (string s) => s?.Replace ("\n", "\\n").Replace ("\r", "\\r").Replace ("\t", "\\t");
+
+		/// <summary>008-J1 [fieldSep entrySep arraySep root indent]: pretty printer settings round-trip.</summary>
+		public static void JobJ1 (string [] input)
+		{
+			char C (int i, char d) => input.Length > i && input [i].Length > 0 ? input [i] [0] : d;
+			var sep = Separators.CreateDefaultInstance ().WithObjectFieldValueSeparator (C (0, '=')).WithObjectEntrySeparator (C (1, ';')).WithArrayValueSeparator (C (2, '|'));
+			Console.WriteLine ($"separators: field '{sep.ObjectFieldValueSeparator}' entry '{sep.ObjectEntrySeparator}' array '{sep.ArrayValueSeparator}'; same when unchanged: {ReferenceEquals (sep, sep.WithArrayValueSeparator (sep.ArrayValueSeparator))}");
+			var printer = new DefaultPrettyPrinter ().WithSeparators (sep).WithRootSeparator (input.ElementAtOrDefault (3) ?? "\n").WithoutSpacesInObjectEntries ();
+			var view = new AppPrettyPrinter (printer);
+			Console.WriteLine ($"printer: field value '{view.FieldValue}' entry '{view.Settings.ObjectEntrySeparator}' spaces in entries {view.Spaces}");
+			var spaced = new AppPrettyPrinter (view.WithSpacesInObjectEntries ());
+			Console.WriteLine ($"with spaces again: {spaced.Spaces}; copy from CreateInstance keeps field value '{new AppPrettyPrinter (printer.CreateInstance ()).FieldValue}'");
+			try {
+				view.CreateInstance ();
+			} catch (Java.Lang.IllegalStateException e) {
+				Console.WriteLine ("subclass CreateInstance: " + e.Message);
+			}
+			var indenter = new DefaultIndenter ().WithIndent (input.ElementAtOrDefault (4) ?? "\t").WithLinefeed ("\n");
+			Console.WriteLine ($"indenter: indent '{Show (indenter.Indent)}' eol '{Show (indenter.Eol)}' inline {indenter.IsInline}; fixed space inline {DefaultPrettyPrinter.FixedSpaceIndenter.Instance.IsInline}");
+			var minimal = new AppMinimalPrinter (input.ElementAtOrDefault (3) ?? "\n");
+			minimal.SetSeparators (sep);
+			Console.WriteLine ($"minimal: root '{Show (minimal.Root)}' field '{minimal.Settings.ObjectFieldValueSeparator}'");
+		}
+
+		/// <summary>The app's own feature flags, read by the Java-side feature set.</summary>
+		public class AppFeature : Java.Lang.Object, IJacksonFeature
+		{
+			readonly int bit; readonly bool byDefault;
+			public AppFeature (int bit, bool byDefault) { this.bit = bit; this.byDefault = byDefault; }
+			public int Mask { get { Console.WriteLine ($"  C# feature {bit}: getMask"); return 1 << bit; } }
+			public bool EnabledByDefault () => byDefault;
+			public bool EnabledIn (int flags) => (flags & Mask) != 0;
+		}
+
+		/// <summary>008-J2 [text number]: buffers, intern cache, request payload and feature bitmasks.</summary>
+		public static void JobJ2 (string [] input)
+		{
+			var text = input.ElementAtOrDefault (0) ?? "héllo wörld";
+			var number = input.ElementAtOrDefault (1) ?? "12345";
+			var recycler = new BufferRecycler ();
+			var chars = recycler.AllocCharBuffer (BufferRecycler.CharTokenBuffer, 10);
+			Console.WriteLine ($"recycler: token buffer {chars.Length} chars, text buffer {recycler.AllocCharBuffer (BufferRecycler.CharTextBuffer).Length}, read buffer {recycler.AllocByteBuffer (BufferRecycler.ByteReadIoBuffer).Length} bytes");
+			recycler.ReleaseCharBuffer (BufferRecycler.CharTokenBuffer, chars);
+			var tb = new TextBuffer (recycler);
+			tb.Append (text, 0, text.Length);
+			tb.Append ('!');
+			Console.WriteLine ($"text buffer: '{tb.ContentsAsString ()}' size {tb.Size ()} chars [{new string (tb.ContentsAsArray ())}]");
+			tb.ResetWithString (number);
+			Console.WriteLine ($"number: int {tb.ContentsAsInt (false)} negated {tb.ContentsAsInt (true)} double {tb.ContentsAsDouble ()}");
+			var bytes = new ByteArrayBuilder ();
+			foreach (var b in System.Text.Encoding.UTF8.GetBytes (text))
+				bytes.Append (b);
+			bytes.AppendFourBytes (0x0A0B0C0D);
+			Console.WriteLine ($"byte builder: {bytes.Size ()} bytes: {BitConverter.ToString (bytes.ToByteArray ())}");
+			Console.WriteLine ($"intern: '{InternCache.Instance.Intern (text)}'");
+			var payload = new RequestPayload (System.Text.Encoding.UTF8.GetBytes (text), "UTF-8");
+			Console.WriteLine ($"payload from bytes reads back: '{payload}'");
+			var features = new Java.Lang.Object [] { new AppFeature (0, true), new AppFeature (1, false), new AppFeature (2, true) };
+			var set = JacksonFeatureSet.FromDefaults (features);
+			Console.WriteLine ($"defaults bitmask {set.AsBitmask ()}; feature 1 enabled {set.IsEnabled (features [1])}");
+			var changed = set.With (features [1]).Without (features [0]);
+			Console.WriteLine ($"with 1 without 0: {changed.AsBitmask ()}; from bitmask 5: {JacksonFeatureSet.FromBitmask (5).AsBitmask ()}");
+		}
+			/// <summary>008-J5 [document...]: format detection over the documents' first bytes.</summary>
+		public static void JobJ5 (string [] input)
+		{
+			var docs = input.Length > 0 ? input : new [] { "{\"id\": 7}", ":)\n\u0005", "  [1, 2]", "42", "hello" };
+			// the SDK builds the detector over its format factories (JSON and Smile here)
+			var detector = Program.FromJava<DataFormatDetector> ("com/fasterxml/jackson/core/format/DataFormatDetector");
+			foreach (var d in docs) {
+				var m = detector.FindFormat (System.Text.Encoding.UTF8.GetBytes (d));
+				Console.WriteLine ($"'{Show (d)}': match {m.HasMatch} {(m.HasMatch ? m.MatchedFormatName : "-")} strength {m.MatchStrength}");
+			}
+			var strict = detector.WithMinimalMatch (MatchStrength.SolidMatch);
+			Console.WriteLine ($"strict detector on '{Show (docs [^1])}': match {strict.FindFormat (System.Text.Encoding.UTF8.GetBytes (docs [^1])).HasMatch}; on '{Show (docs [0])}': {strict.FindFormat (System.Text.Encoding.UTF8.GetBytes (docs [0])).MatchStrength}");
+			var acc = new InputAccessorStd (System.Text.Encoding.UTF8.GetBytes (docs [0]), 0, Math.Min (3, docs [0].Length));
+			var read = new List<char> ();
+			while (acc.HasMoreBytes)
+				read.Add ((char) acc.NextByte ());
+			acc.Reset ();
+			Console.WriteLine ($"accessor read '{new string (read.ToArray ())}', after reset first byte '{(char) acc.NextByte ()}'");
+			try {
+				acc.Reset ();
+				for (int i = 0; i <= read.Count; i++)
+					acc.NextByte ();
+			} catch (Java.Lang.Exception e) {
+				Console.WriteLine ("past the end: " + e.Message);
+			}
 		}
 	}
 }

@@ -161,20 +161,22 @@ namespace org.json
 		[JavaMember ("toString.()Ljava/lang/String;")]
 		public override string ToString () => Write (this, true);
 
+		static readonly JsonSerializerOptions Relaxed = new JsonSerializerOptions { Encoder = System.Text.Encodings.Web.JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
+
 		internal static string Write (object v, bool quoteStrings)
 		{
 			switch (v) {
 			case null: case JsonNull _: return "null";
-			case string s: return quoteStrings ? JsonSerializer.Serialize (s) : s;
+			case string s: return quoteStrings ? JsonSerializer.Serialize (s, Relaxed) : s;
 			case bool b: return b ? "true" : "false";
 			case double d: return d == Math.Floor (d) && Math.Abs (d) < 1e15 ? ((long) d).ToString (CultureInfo.InvariantCulture) : d.ToString ("R", CultureInfo.InvariantCulture);
 			case float f: return Write ((double) f, quoteStrings);
-			case JSONObject o: return "{" + string.Join (",", o.order.Select (k => JsonSerializer.Serialize (k) + ":" + Write (o.values [k], true))) + "}";
+			case JSONObject o: return "{" + string.Join (",", o.order.Select (k => JsonSerializer.Serialize (k, Relaxed) + ":" + Write (o.values [k], true))) + "}";
 			case JSONArray a: return "[" + string.Join (",", a.Items.Select (i => Write (i, true))) + "]";
 			case IConvertible c when v.GetType ().IsPrimitive: return Convert.ToString (c, CultureInfo.InvariantCulture);
 			case IDictionary d: return Write (new JSONObject (d), quoteStrings);
 			case IEnumerable e: return Write (new JSONArray (e), quoteStrings);
-			default: return quoteStrings ? JsonSerializer.Serialize (Convert.ToString (java.lang.Object.JavaToString (v), CultureInfo.InvariantCulture)) : java.lang.Object.JavaToString (v);
+			default: return quoteStrings ? JsonSerializer.Serialize (Convert.ToString (java.lang.Object.JavaToString (v), CultureInfo.InvariantCulture), Relaxed) : java.lang.Object.JavaToString (v);
 			}
 		}
 

@@ -313,13 +313,40 @@ namespace org.commonmark.@internal
 				parent.AppendChild (n);
 			}
 
+			/// <summary>The raw inline content of a paragraph or heading, line by line (Markdig has
+			/// released its own line list once inlines are parsed).</summary>
 			SourceLines Raw (M.LeafBlock b)
 			{
 				var r = new SourceLines ();
-				foreach (var sl in b.Lines.Lines.Take (b.Lines.Count)) {
-					var s = sl.Slice.ToString ();
-					r.AddLine (SourceLine.Of (s, p.BlockSpans ? node.SourceSpan.Of (firstLine + sl.Line, sl.Column, s.Length) : null));
+				if (b.Span.IsEmpty)
+					return r;
+				int end = System.Math.Min (b.Span.End, text.Length - 1);
+				var raw = new List<(int line, int col, string s)> ();
+				for (int l = 0; l < lineStarts.Count; l++) {
+					int ls = lineStarts [l], le = l + 1 < lineStarts.Count ? lineStarts [l + 1] - 1 : text.Length;
+					int st = System.Math.Max (ls, b.Span.Start), e = System.Math.Min (le - 1, end);
+					if (st > e)
+						continue;
+					var s = text.Substring (st, e - st + 1);
+					int lead = s.Length - s.TrimStart ().Length;
+					raw.Add ((l, st - ls + lead, s.Trim ()));
 				}
+				if (b is M.HeadingBlock h) {
+					if (h.IsSetext)
+						raw.RemoveAt (raw.Count - 1);
+					else if (raw.Count > 0) {
+						var (l, c, s) = raw [0];
+						int hashes = s.TakeWhile (ch => ch == '#').Count ();
+						var content = s.Substring (hashes).TrimStart ();
+						c += s.Length - content.Length;
+						var closed = content.TrimEnd ('#');
+						if (closed.Length == 0 || closed.EndsWith (" ") || closed.EndsWith ("\t"))
+							content = closed.TrimEnd ();
+						raw [0] = (l, c, content);
+					}
+				}
+				foreach (var (l, c, s) in raw)
+					r.AddLine (SourceLine.Of (s, p.BlockSpans && s.Length > 0 ? node.SourceSpan.Of (firstLine + l, c, s.Length) : null));
 				return r;
 			}
 

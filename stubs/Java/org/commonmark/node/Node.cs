@@ -124,7 +124,7 @@ namespace org.commonmark.node
 	}
 
 	[JavaClass ("org/commonmark/node/Block")]
-	public abstract class Block : Node
+	public class Block : Node
 	{
 		[JavaMember ("()V")] public Block () { }
 		[JavaMember ("getParent.()Lorg/commonmark/node/Block;")] public Block GetParentBlock () => (Block) GetParent ();
@@ -141,14 +141,14 @@ namespace org.commonmark.node
 	[JavaClass ("org/commonmark/node/HardLineBreak")] public class HardLineBreak : Node { [JavaMember ("()V")] public HardLineBreak () { } }
 
 	[JavaClass ("org/commonmark/node/CustomBlock")]
-	public abstract class CustomBlock : Block
+	public class CustomBlock : Block
 	{
 		[JavaMember ("()V")] public CustomBlock () { }
 		protected override string VisitId => "visit.(Lorg/commonmark/node/CustomBlock;)V";
 	}
 
 	[JavaClass ("org/commonmark/node/CustomNode")]
-	public abstract class CustomNode : Node
+	public class CustomNode : Node
 	{
 		[JavaMember ("()V")] public CustomNode () { }
 		protected override string VisitId => "visit.(Lorg/commonmark/node/CustomNode;)V";
@@ -165,7 +165,7 @@ namespace org.commonmark.node
 	}
 
 	[JavaClass ("org/commonmark/node/ListBlock")]
-	public abstract class ListBlock : Block
+	public class ListBlock : Block
 	{
 		bool tight;
 		[JavaMember ("()V")] public ListBlock () { }
@@ -205,25 +205,13 @@ namespace org.commonmark.node
 		[JavaMember ("setContentIndent.(I)V")] public void SetContentIndent (int i) => contentIndent = i;
 	}
 
-	/// <summary>Base of the nodes holding a literal string.</summary>
-	public abstract class LiteralBlock : Block
-	{
-		protected string literal;
-		[JavaMember ("getLiteral.()Ljava/lang/String;")] public string GetLiteral () => literal;
-		[JavaMember ("setLiteral.(Ljava/lang/String;)V")] public void SetLiteral (string l) => literal = l;
-	}
-
-	public abstract class LiteralNode : Node
+	[JavaClass ("org/commonmark/node/FencedCodeBlock")]
+	public class FencedCodeBlock : Block
 	{
 		protected string literal;
 		[JavaMember ("getLiteral.()Ljava/lang/String;")] public string GetLiteral () => literal;
 		[JavaMember ("setLiteral.(Ljava/lang/String;)V")] public void SetLiteral (string l) => literal = l;
 		public override string ToStringAttributes () => "literal=" + literal;
-	}
-
-	[JavaClass ("org/commonmark/node/FencedCodeBlock")]
-	public class FencedCodeBlock : LiteralBlock
-	{
 		char fenceChar = '`';
 		int fenceLength = 3, fenceIndent;
 		string info;
@@ -238,24 +226,53 @@ namespace org.commonmark.node
 		[JavaMember ("setInfo.(Ljava/lang/String;)V")] public void SetInfo (string s) => info = s;
 	}
 
-	[JavaClass ("org/commonmark/node/IndentedCodeBlock")] public class IndentedCodeBlock : LiteralBlock { [JavaMember ("()V")] public IndentedCodeBlock () { } }
-	[JavaClass ("org/commonmark/node/HtmlBlock")] public class HtmlBlock : LiteralBlock { [JavaMember ("()V")] public HtmlBlock () { } }
+	[JavaClass ("org/commonmark/node/IndentedCodeBlock")] public class IndentedCodeBlock : Block
+	{
+		[JavaMember ("()V")] public IndentedCodeBlock () { }
+		protected string literal;
+		[JavaMember ("getLiteral.()Ljava/lang/String;")] public string GetLiteral () => literal;
+		[JavaMember ("setLiteral.(Ljava/lang/String;)V")] public void SetLiteral (string l) => literal = l;
+		public override string ToStringAttributes () => "literal=" + literal;
+	}
+	[JavaClass ("org/commonmark/node/HtmlBlock")] public class HtmlBlock : Block
+	{
+		[JavaMember ("()V")] public HtmlBlock () { }
+		protected string literal;
+		[JavaMember ("getLiteral.()Ljava/lang/String;")] public string GetLiteral () => literal;
+		[JavaMember ("setLiteral.(Ljava/lang/String;)V")] public void SetLiteral (string l) => literal = l;
+		public override string ToStringAttributes () => "literal=" + literal;
+	}
 
 	[JavaClass ("org/commonmark/node/Text")]
-	public class Text : LiteralNode
+	public class Text : Node
 	{
+		protected string literal;
+		[JavaMember ("getLiteral.()Ljava/lang/String;")] public string GetLiteral () => literal;
+		[JavaMember ("setLiteral.(Ljava/lang/String;)V")] public void SetLiteral (string l) => literal = l;
+		public override string ToStringAttributes () => "literal=" + literal;
 		[JavaMember ("()V")] public Text () { }
 		[JavaMember ("(Ljava/lang/String;)V")] public Text (string literal) { this.literal = literal; }
 	}
 
 	[JavaClass ("org/commonmark/node/Code")]
-	public class Code : LiteralNode
+	public class Code : Node
 	{
+		protected string literal;
+		[JavaMember ("getLiteral.()Ljava/lang/String;")] public string GetLiteral () => literal;
+		[JavaMember ("setLiteral.(Ljava/lang/String;)V")] public void SetLiteral (string l) => literal = l;
+		public override string ToStringAttributes () => "literal=" + literal;
 		[JavaMember ("()V")] public Code () { }
 		[JavaMember ("(Ljava/lang/String;)V")] public Code (string literal) { this.literal = literal; }
 	}
 
-	[JavaClass ("org/commonmark/node/HtmlInline")] public class HtmlInline : LiteralNode { [JavaMember ("()V")] public HtmlInline () { } }
+	[JavaClass ("org/commonmark/node/HtmlInline")] public class HtmlInline : Node
+	{
+		[JavaMember ("()V")] public HtmlInline () { }
+		protected string literal;
+		[JavaMember ("getLiteral.()Ljava/lang/String;")] public string GetLiteral () => literal;
+		[JavaMember ("setLiteral.(Ljava/lang/String;)V")] public void SetLiteral (string l) => literal = l;
+		public override string ToStringAttributes () => "literal=" + literal;
+	}
 
 	[JavaClass ("org/commonmark/node/Emphasis")]
 	public class Emphasis : Node, Delimited
@@ -279,8 +296,8 @@ namespace org.commonmark.node
 		[JavaMember ("getClosingDelimiter.()Ljava/lang/String;")] public string GetClosingDelimiter () => delimiter;
 	}
 
-	/// <summary>Link and Image: a destination and an optional title.</summary>
-	public abstract class LinkLike : Node
+	[JavaClass ("org/commonmark/node/Link")]
+	public class Link : Node
 	{
 		string destination, title;
 		[JavaMember ("getDestination.()Ljava/lang/String;")] public string GetDestination () => destination;
@@ -288,25 +305,32 @@ namespace org.commonmark.node
 		[JavaMember ("getTitle.()Ljava/lang/String;")] public string GetTitle () => title;
 		[JavaMember ("setTitle.(Ljava/lang/String;)V")] public void SetTitle (string t) => title = t;
 		public override string ToStringAttributes () => "destination=" + destination + (title != null ? ", title=" + title : "");
-	}
-
-	[JavaClass ("org/commonmark/node/Link")]
-	public class Link : LinkLike
-	{
 		[JavaMember ("()V")] public Link () { }
 		[JavaMember ("(Ljava/lang/String;Ljava/lang/String;)V")] public Link (string d, string t) { SetDestination (d); SetTitle (t); }
 	}
 
 	[JavaClass ("org/commonmark/node/Image")]
-	public class Image : LinkLike
+	public class Image : Node
 	{
+		string destination, title;
+		[JavaMember ("getDestination.()Ljava/lang/String;")] public string GetDestination () => destination;
+		[JavaMember ("setDestination.(Ljava/lang/String;)V")] public void SetDestination (string d) => destination = d;
+		[JavaMember ("getTitle.()Ljava/lang/String;")] public string GetTitle () => title;
+		[JavaMember ("setTitle.(Ljava/lang/String;)V")] public void SetTitle (string t) => title = t;
+		public override string ToStringAttributes () => "destination=" + destination + (title != null ? ", title=" + title : "");
 		[JavaMember ("()V")] public Image () { }
 		[JavaMember ("(Ljava/lang/String;Ljava/lang/String;)V")] public Image (string d, string t) { SetDestination (d); SetTitle (t); }
 	}
 
 	[JavaClass ("org/commonmark/node/LinkReferenceDefinition")]
-	public class LinkReferenceDefinition : LinkLike
+	public class LinkReferenceDefinition : Node
 	{
+		string destination, title;
+		[JavaMember ("getDestination.()Ljava/lang/String;")] public string GetDestination () => destination;
+		[JavaMember ("setDestination.(Ljava/lang/String;)V")] public void SetDestination (string d) => destination = d;
+		[JavaMember ("getTitle.()Ljava/lang/String;")] public string GetTitle () => title;
+		[JavaMember ("setTitle.(Ljava/lang/String;)V")] public void SetTitle (string t) => title = t;
+		public override string ToStringAttributes () => "destination=" + destination + (title != null ? ", title=" + title : "");
 		string label;
 		[JavaMember ("()V")] public LinkReferenceDefinition () { }
 		[JavaMember ("getLabel.()Ljava/lang/String;")] public string GetLabel () => label;
@@ -315,7 +339,7 @@ namespace org.commonmark.node
 
 	/// <summary>Visits each node's children; subclasses override the visits they care about.</summary>
 	[JavaClass ("org/commonmark/node/AbstractVisitor")]
-	public abstract class AbstractVisitor : Visitor
+	public class AbstractVisitor : Visitor
 	{
 		[JavaMember ("()V")] public AbstractVisitor () { }
 

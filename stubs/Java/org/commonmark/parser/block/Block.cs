@@ -12,7 +12,7 @@ namespace org.commonmark.parser.block
 
 	/// <summary>Defaults of a leaf block parser; subclasses give the block and tryContinue.</summary>
 	[JavaClass ("org/commonmark/parser/block/AbstractBlockParser")]
-	public abstract class AbstractBlockParser : BlockParser
+	public class AbstractBlockParser : BlockParser
 	{
 		[JavaMember ("()V")] public AbstractBlockParser () { }
 		[JavaMember ("isContainer.()Z")] public bool IsContainer () => false;
@@ -26,7 +26,7 @@ namespace org.commonmark.parser.block
 	}
 
 	[JavaClass ("org/commonmark/parser/block/AbstractBlockParserFactory")]
-	public abstract class AbstractBlockParserFactory : BlockParserFactory
+	public class AbstractBlockParserFactory : BlockParserFactory
 	{
 		[JavaMember ("()V")] public AbstractBlockParserFactory () { }
 	}

@@ -9,16 +9,15 @@ namespace Com.Fasterxml.Jackson.Core.Util {
 	public partial interface IJacksonFeature : IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.fasterxml.jackson.core.util']/interface[@abstract='true' and @visibility='public' and @name='JacksonFeature']/method[@abstract='false' and @native='false' and @synchronized='false' and @static='false' and @final='false' and @visibility='public' and @deprecated='not deprecated' and @synthetic='false' and @bridge='false' and @varArgs='false' and @name='enabledByDefault' and count(parameter)=0]"
-		[Register ("enabledByDefault", "()Z", "")]
+		[Register ("enabledByDefault", "()Z", "GetEnabledByDefaultHandler:Com.Fasterxml.Jackson.Core.Util.IJacksonFeatureInvoker, Miribex.Core.Droid")]
 		bool EnabledByDefault ();
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.fasterxml.jackson.core.util']/interface[@abstract='true' and @visibility='public' and @name='JacksonFeature']/method[@abstract='false' and @native='false' and @synchronized='false' and @static='false' and @final='false' and @visibility='public' and @deprecated='not deprecated' and @synthetic='false' and @bridge='false' and @varArgs='false' and @name='enabledIn' and count(parameter)=1 and parameter[1][@type='int']]"
-		[Register ("enabledIn", "(I)Z", "")]
+		[Register ("enabledIn", "(I)Z", "GetEnabledIn_IHandler:Com.Fasterxml.Jackson.Core.Util.IJacksonFeatureInvoker, Miribex.Core.Droid")]
 		bool EnabledIn (int p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.fasterxml.jackson.core.util']/interface[@abstract='true' and @visibility='public' and @name='JacksonFeature']/method[@abstract='false' and @native='false' and @synchronized='false' and @static='false' and @final='false' and @visibility='public' and @deprecated='not deprecated' and @synthetic='false' and @bridge='false' and @varArgs='false' and @name='getMask' and count(parameter)=0]"
-		[Register ("getMask", "()I", "")]
-		int Mask { get; }
+		int Mask { [Register ("getMask", "()I", "GetGetMaskHandler:Com.Fasterxml.Jackson.Core.Util.IJacksonFeatureInvoker, Miribex.Core.Droid")] get; }
 	}
 
 	/// <summary>

@@ -26,5 +26,41 @@ namespace Com.Fasterxml.Jackson.Databind.Jsontype {
 		protected NamedType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		[Register (".ctor", "(Ljava/lang/Class;Ljava/lang/String;)V", "")]
+		public unsafe NamedType (global::Java.Lang.Class c, string name) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "(Ljava/lang/Class;Ljava/lang/String;)V";
+			if (Handle != IntPtr.Zero)
+				return;
+			IntPtr native_name = JNIEnv.NewString (name);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (c == null ? IntPtr.Zero : c.Handle);
+				__args [1] = new JniArgumentValue (native_name);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_name);
+				global::System.GC.KeepAlive (c);
+			}
+		}
+
+		public unsafe string Name {
+			[Register ("getName", "()Ljava/lang/String;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getName.()Ljava/lang/String;", this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public unsafe global::Java.Lang.Class Type {
+			[Register ("getType", "()Ljava/lang/Class;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getType.()Ljava/lang/Class;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 	}
 }

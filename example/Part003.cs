@@ -134,8 +134,8 @@ namespace Example
 			int before = (int) Vm.CallStatic (Server, "eventCount.()I");
 			buo.RegisterView (new ViewListener ());
 			Branch.Instance.RegisterView (new BranchUniversalObject (), new ViewListener ());
-			buo.UserCompletedAction (action, Pairs (input).ToDictionary (p => p.Key, p => p.Value));
 			buo.UserCompletedAction (BRANCH_STANDARD_EVENT.ViewItem);
+			buo.UserCompletedAction (action, Pairs (input).ToDictionary (p => p.Key, p => p.Value));
 			Console.WriteLine ($"the service got {(int) Vm.CallStatic (Server, "eventCount.()I") - before} event(s), last: " + Vm.CallStatic (Server, "lastEvent.()Ljava/lang/String;"));
 			buo.ListOnGoogleSearch (context);
 			Console.WriteLine ("app index after ListOnGoogleSearch: " + Vm.CallStatic ("io/branch/indexing/AppIndex", "entries.()Ljava/lang/String;"));

@@ -198,5 +198,112 @@ namespace Example
 			Console.WriteLine ("stripNewlines:\n" + TextContentRenderer.InvokeBuilder ().StripNewlines (true).Build ().Render (doc));
 			Console.WriteLine ("with C# node renderer factory:\n" + TextContentRenderer.InvokeBuilder ().NodeRendererFactory (new TextCodeFactory ()).Build ().Render (doc));
 		}
+
+		class Note : CustomBlock { }
+		class Mark : CustomNode { }
+
+		class NoteFactory : Org.Commonmark.Parser.Block.AbstractBlockParserFactory
+		{
+			public override Org.Commonmark.Parser.Block.BlockStart TryStart (Org.Commonmark.Parser.Block.IParserState state, Org.Commonmark.Parser.Block.IMatchedBlockParser matched)
+			{
+				var line = state.Line.Content;
+				if (!line.StartsWith (":::") || line.Trim () == ":::")
+					return Org.Commonmark.Parser.Block.BlockStart.None ();
+				Console.WriteLine ($"  C# block parser factory: start at line \"{line}\" (index {state.Index}, blank={state.IsBlank})");
+				return Org.Commonmark.Parser.Block.BlockStart.Of (new NoteParser ()).AtIndex (line.Length);
+			}
+		}
+
+		class NoteParser : Org.Commonmark.Parser.Block.AbstractBlockParser
+		{
+			readonly Note note = new Note ();
+			readonly List<SourceLine> lines = new List<SourceLine> ();
+			public override Block Block => note;
+			public override Org.Commonmark.Parser.Block.BlockContinue TryContinue (Org.Commonmark.Parser.Block.IParserState state)
+			{
+				bool end = state.Line.Content.Trim () == ":::";
+				Console.WriteLine ($"  C# block parser: tryContinue \"{state.Line.Content}\" -> {(end ? "finished" : "continue")}");
+				return end ? Org.Commonmark.Parser.Block.BlockContinue.Finished () : Org.Commonmark.Parser.Block.BlockContinue.AtIndex (state.Index);
+			}
+			public override void AddLine (SourceLine line) { if (line.Content.Length > 0) lines.Add (line); }
+			public override void ParseInlines (IInlineParser inlineParser)
+			{
+				Console.WriteLine ($"  C# block parser: parseInlines of {lines.Count} line(s)");
+				inlineParser.Parse (SourceLines.Of (lines), note);
+			}
+		}
+
+		class MarkProcessor : Java.Lang.Object, Org.Commonmark.Parser.Delimiter.IDelimiterProcessor
+		{
+			public char OpeningCharacter => '=';
+			public char ClosingCharacter => '=';
+			public int MinLength => 2;
+			public int Process (Org.Commonmark.Parser.Delimiter.IDelimiterRun opener, Org.Commonmark.Parser.Delimiter.IDelimiterRun closer)
+			{
+				Console.WriteLine ($"  C# delimiter processor: opener length {opener.Length ()}, closer length {closer.Length ()}");
+				if (opener.Length () < 2 || closer.Length () < 2)
+					return 0;
+				var mark = new Mark ();
+				var start = opener.Opener;
+				var inside = new List<Node> ();
+				var it = Nodes.Between (start, closer.Closer).Iterator ();
+				while (it.HasNext)
+					inside.Add (Java.Lang.Object.GetObject<Node> (((Java.Lang.Object) it.Next ()).Handle, JniHandleOwnership.DoNotTransfer));
+				foreach (var n in inside)
+					mark.AppendChild (n);
+				start.InsertAfter (mark);
+				return 2;
+			}
+		}
+
+		class NotesExtension : Java.Lang.Object, Parser.IParserExtension
+		{
+			public void Extend (Parser.Builder builder)
+			{
+				Console.WriteLine ("  C# parser extension: extend(builder)");
+				builder.CustomBlockParserFactory (new NoteFactory ()).CustomDelimiterProcessor (new MarkProcessor ());
+			}
+		}
+
+		class CountTexts : Java.Lang.Object, IPostProcessor
+		{
+			public Node Process (Node document)
+			{
+				int n = 0;
+				for (var c = document.FirstChild; c != null; c = c.Next) n++;
+				Console.WriteLine ($"  C# post processor: document with {n} top-level blocks");
+				var p = new Paragraph ();
+				p.AppendChild (new Text ($"({n} blocks)"));
+				document.AppendChild (p);
+				return document;
+			}
+		}
+
+		class ShoutFactory : Java.Lang.Object, IInlineParserFactory
+		{
+			public IInlineParser Create (IInlineParserContext context) { Console.WriteLine ($"  C# inline parser factory: create ({context.CustomDelimiterProcessors.Count} custom delimiter processors)"); return new Shout (); }
+		}
+
+		class Shout : Java.Lang.Object, IInlineParser
+		{
+			public void Parse (SourceLines lines, Node block)
+			{
+				Console.WriteLine ($"  C# inline parser: {block.GetType ().Name} \"{lines.Content}\"");
+				block.AppendChild (new Text (lines.Content.ToUpperInvariant ()));
+			}
+		}
+
+		/// <summary>007-6: a parser extension adding a custom block parser and delimiter processor,
+		/// a post processor, and an inline parser factory.</summary>
+		public static void Job6 (string [] input)
+		{
+			var md = Md (input, "Intro with ==marked *text*== here.\n\n::: note\nInside the **note**\n:::\n\n# After");
+			var parser = Parser.InvokeBuilder ().Extensions (Iterable (new NotesExtension ())).PostProcessor (new CountTexts ()).Build ();
+			Console.WriteLine ("parse:");
+			var doc = parser.Parse (md);
+			Dump (doc, "  ");
+			Console.WriteLine ("with a C# inline parser factory:");
+			Dump (Parser.InvokeBuilder ().InlineParserFactory (new ShoutFactory ()).Build ().Parse (md), "  ");
+		}
 	}
 }

@@ -5,7 +5,13 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using Com.Fasterxml.Jackson.Annotation;
 using Com.Fasterxml.Jackson.Core.Format;
+using Com.Fasterxml.Jackson.Databind.Cfg;
+using Com.Fasterxml.Jackson.Databind.Deser.Impl;
+using Com.Fasterxml.Jackson.Databind.Jsontype;
+using Com.Fasterxml.Jackson.Databind.Jsontype.Impl;
+using Com.Fasterxml.Jackson.Databind.Ser.Impl;
 using Com.Fasterxml.Jackson.Core.Util;
 using Org.Objectweb.Asm;
 using Org.Objectweb.Asm.Signature;
@@ -296,6 +302,113 @@ namespace Example
 			} catch (Java.Lang.Exception e) {
 				Console.WriteLine ("past the end: " + e.Message);
 			}
+		}
+			/// <summary>The app's type resolver builder: made with an id type and inclusion, reads them back.</summary>
+		public class AppTypeResolverBuilder : StdTypeResolverBuilder
+		{
+			public AppTypeResolverBuilder (JsonTypeInfoId id, JsonTypeInfoAs includeAs, string property) : base (id, includeAs, property) { }
+			public string Describe () => $"id {IdType} as {IncludeAs} property '{TypeProperty}' visible {IsTypeIdVisible} default {DefaultImpl?.Name ?? "none"}";
+		}
+
+		/// <summary>The app's validator builder: sees every rule Java appends, and tries each on a class.</summary>
+		public class AppValidatorBuilder : BasicPolymorphicTypeValidator.Builder
+		{
+			readonly Java.Lang.Class probe;
+			public readonly List<string> Seen = new List<string> ();
+			public AppValidatorBuilder (Java.Lang.Class probe) { this.probe = probe; }
+			protected override BasicPolymorphicTypeValidator.Builder _appendBaseMatcher (BasicPolymorphicTypeValidator.TypeMatcher matcher)
+			{
+				var s = $"base rule {matcher.GetType ().Name}: allows {probe.Name}? {matcher.Match (null, probe)}";
+				Seen.Add (s);
+				Console.WriteLine ("  C# _appendBaseMatcher received " + s);
+				return base._appendBaseMatcher (matcher);
+			}
+		}
+
+		/// <summary>The app's own base-type rule.</summary>
+		public class AppTypeMatcher : BasicPolymorphicTypeValidator.TypeMatcher
+		{
+			public override bool Match (MapperConfig config, Java.Lang.Class clazz) => clazz.Name.StartsWith ("java.util.");
+		}
+
+		/// <summary>The app's subtype resolver: Java hands it every registration as NamedTypes.</summary>
+		public class AppSubtypeResolver : StdSubtypeResolver
+		{
+			public readonly List<string> Registered = new List<string> ();
+			public override void RegisterSubtypes (params NamedType [] types)
+			{
+				foreach (var nt in types) {
+					Registered.Add ($"{nt.Type.Name}{(nt.Name != null ? " as " + nt.Name : "")}");
+					Console.WriteLine ($"  C# RegisterSubtypes received {Registered [^1]}");
+				}
+				base.RegisterSubtypes (types);
+			}
+		}
+
+		/// <summary>008-J3 [typeProperty class]: type ids, the resolver builder, validator rules, object ids, subtypes.</summary>
+		public static void JobJ3 (string [] input)
+		{
+			var property = input.ElementAtOrDefault (0) ?? "kind";
+			var cls = Java.Lang.Class.ForName (input.ElementAtOrDefault (1) ?? "java.util.List");
+			Console.WriteLine ("type ids: " + string.Join (", ", JsonTypeInfoId.Values ().Select (v => $"{v}={v.DefaultPropertyName ?? "-"}")));
+			var builder = new AppTypeResolverBuilder (JsonTypeInfoId.Name, JsonTypeInfoAs.Property, null);
+			Console.WriteLine ("resolver builder: " + builder.Describe ());
+			builder.InvokeTypeProperty (property).TypeIdVisibility (true).Inclusion (JsonTypeInfoAs.ExistingProperty).InvokeDefaultImpl (cls);
+			Console.WriteLine ("after settings:   " + builder.Describe ());
+			try {
+				builder.Inclusion (null);
+			} catch (Java.Lang.IllegalArgumentException e) {
+				Console.WriteLine ("inclusion(null): " + e.Message);
+			}
+			var vb = new AppValidatorBuilder (cls);
+			var validator = vb.AllowIfBaseType ("java.lang.").AllowIfBaseType (new AppTypeMatcher ()).AllowIfSubType ("com.example.").Build ();
+			Console.WriteLine ($"validator built: {validator.GetType ().Name} after {vb.Seen.Count} base rules");
+			var resolver = new SimpleObjectIdResolver ();
+			var key = new ObjectIdGenerator.IdKey (Java.Lang.Class.ForName ("java.lang.Integer"), cls, new Java.Lang.String ("id-1"));
+			var reading = new ReadableObjectId (key) { Resolver = resolver };
+			reading.BindItem (new Java.Lang.String ("first pojo"));
+			var sameKey = new ObjectIdGenerator.IdKey (Java.Lang.Class.ForName ("java.lang.Integer"), cls, new Java.Lang.String ("id-1"));
+			Console.WriteLine ($"object id resolves to '{resolver.ResolveId (sameKey)}' (readable id: '{reading.Resolve ()}'); new resolver usable: {resolver.CanUseFor (resolver.NewForDeserialization (null))}");
+			try {
+				resolver.BindItem (sameKey, new Java.Lang.String ("second pojo"));
+			} catch (Java.Lang.IllegalStateException e) {
+				Console.WriteLine ("rebinding: " + e.Message);
+			}
+			var subtypes = new AppSubtypeResolver ();
+			subtypes.RegisterSubtypes (cls, Java.Lang.Class.ForName ("java.lang.String"));
+			subtypes.RegisterSubtypes (new NamedType (Java.Lang.Class.ForName ("java.lang.Integer"), "number"));
+			Console.WriteLine ($"registered: {string.Join ("; ", subtypes.Registered)}");
+		}
+
+		public class AppFilterProvider : SimpleFilterProvider
+		{
+			public IEnumerable<string> Ids => FiltersById.Keys.Cast<object> ().Select (k => k.ToString ());
+		}
+
+		/// <summary>008-J4 [class attrKey attrValue]: config overrides, coercions, context attributes, constructor detection, filters.</summary>
+		public static void JobJ4 (string [] input)
+		{
+			var cls = Java.Lang.Class.ForName (input.ElementAtOrDefault (0) ?? "java.lang.Throwable");
+			var key = new Java.Lang.String (input.ElementAtOrDefault (1) ?? "tenant");
+			var value = new Java.Lang.String (input.ElementAtOrDefault (2) ?? "acme");
+			var overrides = new ConfigOverrides ();
+			overrides.DefaultMergeable = Java.Lang.Boolean.True;
+			var copy = overrides.Copy ();
+			overrides.DefaultMergeable = Java.Lang.Boolean.False;
+			Console.WriteLine ($"overrides: mergeable {overrides.DefaultMergeable}, copy kept {copy.DefaultMergeable}, leniency {overrides.DefaultLeniency?.ToString () ?? "unset"}");
+			Console.WriteLine ($"override for {cls.Name}: before {overrides.FindOverride (cls) != null}, created and found again {ReferenceEquals (overrides.FindOrCreateOverride (cls), overrides.FindOverride (cls))}, not in copy {copy.FindOverride (cls) == null}");
+			var coercions = new CoercionConfigs ();
+			var perClass = coercions.FindOrCreateCoercion (cls);
+			Console.WriteLine ($"coercions: same config per class {ReferenceEquals (perClass, coercions.FindOrCreateCoercion (cls))}; empty string action {perClass.FindAction (CoercionInputShape.EmptyString)?.ToString () ?? "unset"}; copy has its own {!ReferenceEquals (coercions.Copy ().FindOrCreateCoercion (cls), perClass)}");
+			var attrs = ContextAttributes.Empty.WithSharedAttribute (key, value);
+			var perCall = attrs.WithPerCallAttribute (new Java.Lang.String ("request"), new Java.Lang.String ("r-1"));
+			Console.WriteLine ($"attributes: {key}={attrs.GetAttribute (key)}, request={perCall.GetAttribute (new Java.Lang.String ("request"))}, empty still empty: {ContextAttributes.Empty.GetAttribute (key) == null}, removed: {attrs.WithoutSharedAttribute (key).GetAttribute (key) == null}");
+			var detector = ConstructorDetector.Default.WithSingleArgMode (ConstructorDetector.SingleArgConstructor.Properties);
+			Console.WriteLine ($"constructor detector: mode {detector.SingleArgMode ()}, to properties {detector.SingleArgCreatorDefaultsToProperties ()}, introspect {cls.Name}: {detector.ShouldIntrospectorImplicitConstructors (cls)}, String: {detector.ShouldIntrospectorImplicitConstructors (Java.Lang.Class.ForName ("java.lang.String"))}, with annotation required: {detector.WithRequireAnnotation (true).ShouldIntrospectorImplicitConstructors (cls)}");
+			var filters = new AppFilterProvider ();
+			// the SDK makes the filter: SimpleBeanPropertyFilter.serializeAllExcept("password")
+			filters.AddFilter ("noSecrets", Program.FromJava<SimpleBeanPropertyFilter> ("com/fasterxml/jackson/databind/ser/impl/SimpleBeanPropertyFilter$SerializeExceptFilter", "password")).SetFailOnUnknownId (false);
+			Console.WriteLine ($"filters: [{string.Join (", ", filters.Ids)}] fail on unknown id: {filters.WillFailOnUnknownId ()}");
 		}
 	}
 }

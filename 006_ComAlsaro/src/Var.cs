@@ -30,18 +30,6 @@ namespace Com.Alsaro {
 		{
 		}
 
-		public unsafe string Name {
-			[Register ("name", "()Ljava/lang/String;", "")]
-			get {
-				const string __id = "name.()Ljava/lang/String;";
-				try {
-					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
-			}
-		}
-
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.alsaro']/class[@name='Var']/method[@name='value' and count(parameter)=0]"
 		[Register ("value", "()Ljava/lang/Object;", "")]
 		public unsafe global::Java.Lang.Object Value ()

@@ -7,6 +7,16 @@ using Java.Interop;
 namespace Com.Miribex.UI.UI.Conversation {
 	[global::Android.Runtime.Register ("com/miribex/ui/ui/conversation/FentetecConversationFragmentArgs", DoNotGenerateAcw=true)]
 	public sealed partial class FentetecConversationFragmentArgs : global::Java.Lang.Object, global::AndroidX.Navigation.INavArgs {
+		// Metadata.xml XPath field reference: path="/package[@name='com.miribex.ui.ui.conversation']/class[@name='FentetecConversationFragmentArgs']/field[@name='Companion']"
+		[Register ("Companion")]
+		public static global::Com.Miribex.UI.UI.Conversation.FentetecConversationFragmentArgs.Companion? CompanionInstance {
+			get {
+				const string __id = "Companion.Lcom/miribex/ui/ui/conversation/FentetecConversationFragmentArgs$Companion;";
+				var __v = _members.StaticFields.GetObjectValue (__id);
+				return global::Java.Lang.Object.GetObject<Com.Miribex.UI.UI.Conversation.FentetecConversationFragmentArgs.Companion> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
 		/// <summary>
 		/// JNI handle of the Java class, looked up through _members and shared by every instance of
 		/// this wrapper.

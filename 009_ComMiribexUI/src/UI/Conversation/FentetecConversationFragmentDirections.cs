@@ -32,6 +32,16 @@ namespace Com.Miribex.UI.UI.Conversation {
 			get { return _members; }
 		}
 
+		// Metadata.xml XPath field reference: path="/package[@name='com.miribex.ui.ui.conversation']/class[@name='FentetecConversationFragmentDirections']/field[@name='Companion']"
+		[Register ("Companion")]
+		public static global::Com.Miribex.UI.UI.Conversation.FentetecConversationFragmentDirections.Companion CompanionInstance {
+			get {
+				const string __id = "Companion.Lcom/miribex/ui/ui/conversation/FentetecConversationFragmentDirections$Companion;";
+				var __v = _members.StaticFields.GetObjectValue (__id);
+				return global::Java.Lang.Object.GetObject<Com.Miribex.UI.UI.Conversation.FentetecConversationFragmentDirections.Companion> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
 		[global::Android.Runtime.Register ("com/miribex/ui/ui/conversation/FentetecConversationFragmentDirections$Companion", DoNotGenerateAcw=true)]
 		public sealed partial class Companion : global::Java.Lang.Object {
 			internal static IntPtr class_ref {

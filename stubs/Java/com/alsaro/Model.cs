@@ -38,8 +38,6 @@ namespace com.alsaro
 		public ActionArgs With (string name, object defaultValue) => Add (name, VarCache.KindFromValue (defaultValue), defaultValue);
 		[JavaMember ("withAction.(Ljava/lang/String;Ljava/lang/String;)Lcom/alsaro/ActionArgs;")]
 		public ActionArgs WithAction (string name, string defaultValue) => Add (name, "action", defaultValue);
-		[JavaMember ("withAsset.(Ljava/lang/String;Ljava/lang/String;)Lcom/alsaro/ActionArgs;")]
-		public ActionArgs WithAsset (string name, string defaultFilename) => Add (name, "file", defaultFilename);
 		[JavaMember ("withColor.(Ljava/lang/String;I)Lcom/alsaro/ActionArgs;")]
 		public ActionArgs WithColor (string name, int defaultValue) => Add (name, "color", defaultValue);
 		[JavaMember ("withFile.(Ljava/lang/String;Ljava/lang/String;)Lcom/alsaro/ActionArgs;")]
@@ -98,8 +96,6 @@ namespace com.alsaro
 
 		[JavaMember ("name.()Ljava/lang/String;")] public string Name () => name;
 		[JavaMember ("value.()Ljava/lang/Object;")] public object Value () => value;
-		[JavaMember ("defaultValue.()Ljava/lang/Object;")] public object DefaultValue () => defaultValue;
-		[JavaMember ("kind.()Ljava/lang/String;")] public string Kind () => VarCache.KindFromValue (defaultValue);
 
 		/// <summary>Keeps a field (of an object parsed for variables) set to this variable's value.</summary>
 		public void Bind (object target, System.Reflection.FieldInfo field)
@@ -138,7 +134,6 @@ namespace com.alsaro
 		public static readonly AlsaroInbox Instance = new AlsaroInbox ();
 		readonly List<AlsaroInboxMessage> messages = new List<AlsaroInboxMessage> ();
 		readonly List<object> changed = new List<object> (), synced = new List<object> ();
-		static bool prefetchImages = true;
 
 		AlsaroInbox () { }
 
@@ -187,7 +182,6 @@ namespace com.alsaro
 		[JavaMember ("allMessages.()Ljava/util/List;")] public List<object> AllMessages () => messages.Cast<object> ().ToList ();
 		[JavaMember ("unreadMessages.()Ljava/util/List;")] public List<object> UnreadMessages () => messages.Where (m => !m.IsRead ()).Cast<object> ().ToList ();
 		[JavaMember ("messageForId.(Ljava/lang/String;)Lcom/alsaro/AlsaroInboxMessage;")] public AlsaroInboxMessage MessageForId (string id) => messages.FirstOrDefault (m => m.GetMessageId () == id);
-		[JavaMember ("disableImagePrefetching.()V")] public static void DisableImagePrefetching () => prefetchImages = false;
 	}
 
 	[JavaClass ("com/alsaro/AlsaroInboxMessage")]

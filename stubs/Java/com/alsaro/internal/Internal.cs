@@ -13,16 +13,13 @@ namespace com.alsaro.@internal
 	[JavaClass ("com/alsaro/internal/BaseActionContext")]
 	public class BaseActionContext
 	{
-		readonly string messageId, originalMessageId;
+		readonly string messageId;
 
 		[JavaMember ("(Ljava/lang/String;Ljava/lang/String;)V")]
-		public BaseActionContext (string messageId, string originalMessageId) { this.messageId = messageId; this.originalMessageId = originalMessageId; }
+		public BaseActionContext (string messageId, string originalMessageId) { this.messageId = messageId; }
 
 		[JavaMember ("getArgs.()Ljava/util/Map;")] public virtual Dictionary<object, object> GetArgs () => new Dictionary<object, object> ();
 		[JavaMember ("getMessageId.()Ljava/lang/String;")] public string GetMessageId () => messageId;
-		[JavaMember ("getOriginalMessageId.()Ljava/lang/String;")] public string GetOriginalMessageId () => originalMessageId;
-		[JavaMember ("getPriority.()I")]
-		public int GetPriority () => GetArgs ().TryGetValue ("priority", out var p) && p != null ? Convert.ToInt32 (p) : 1000;
 	}
 
 	/// <summary>The variables the app defined, and the values (diffs) the backend sent for them.</summary>
@@ -50,13 +47,9 @@ namespace com.alsaro.@internal
 		[JavaMember ("getVariable.(Ljava/lang/String;)Lcom/alsaro/Var;")]
 		public static com.alsaro.Var GetVariable (string name) => name != null && vars.TryGetValue (name, out var v) ? v : null;
 
-		[JavaMember ("getDiffs.()Ljava/util/Map;")] public static Dictionary<object, object> GetDiffs () => diffs;
-		[JavaMember ("hasReceivedDiffs.()Z")] public static bool HasReceivedDiffs () => contentVersion > 0;
-		[JavaMember ("contentVersion.()I")] public static int ContentVersion () => contentVersion;
 		[JavaMember ("regions.()Ljava/util/Map;")] public static Dictionary<object, object> Regions () => regions;
 		[JavaMember ("actionDefinitions.()Ljava/util/Map;")] public static Dictionary<object, object> ActionDefinitions () => actionDefinitions;
 
-		[JavaMember ("kindFromValue.(Ljava/lang/Object;)Ljava/lang/String;")]
 		public static string KindFromValue (object v) => v switch {
 			null => null,
 			bool => "bool",
@@ -176,8 +169,6 @@ namespace com.alsaro.@internal
 		[JavaMember ("fileRelativeToDocuments.(Ljava/lang/String;)Ljava/lang/String;")]
 		public static string FileRelativeToDocuments (string path) => Path.Combine (Documents, path ?? throw new java.lang.IllegalArgumentException ("path must not be null"));
 
-		[JavaMember ("fileValue.(Ljava/lang/String;)Ljava/lang/String;")]
-		public static string FileValue (string value) => PathForResource (value) ?? FileRelativeToDocuments (value);
 	}
 
 	/// <summary>Decides whether a message's rules match what happened, and counts impressions.</summary>
@@ -209,17 +200,11 @@ namespace com.alsaro.@internal
 		[JavaMember ("recordMessageImpression.(Ljava/lang/String;)V")]
 		public void RecordMessageImpression (string messageId) => impressions [messageId] = GetMessageImpressionCount (messageId) + 1;
 
-		[JavaMember ("recordMessageTrigger.(Ljava/lang/String;)V")]
 		public void RecordMessageTrigger (string messageId) => triggers [messageId] = GetMessageTriggerOccurrences (messageId) + 1;
 
-		[JavaMember ("getMessageTriggerOccurrences.(Ljava/lang/String;)I")]
 		public int GetMessageTriggerOccurrences (string messageId) => messageId != null && triggers.TryGetValue (messageId, out var n) ? n : 0;
 
 		public int GetMessageImpressionCount (string messageId) => messageId != null && impressions.TryGetValue (messageId, out var n) ? n : 0;
-
-		[JavaMember ("getMessageImpressionOccurrences.(Ljava/lang/String;)Ljava/util/Map;")]
-		public Dictionary<object, object> GetMessageImpressionOccurrences (string messageId) =>
-			new Dictionary<object, object> { ["count"] = GetMessageImpressionCount (messageId) };
 	}
 
 	[JavaClass ("com/alsaro/internal/ActionManager$MessageMatchResult")]

@@ -88,11 +88,6 @@ namespace com.alsaro.@internal
 			this.parameters = parameters ?? new Dictionary<object, object> ();
 		}
 
-		[JavaMember ("get.(Ljava/lang/String;Ljava/util/Map;)Lcom/alsaro/internal/RequestOld;")]
-		public static RequestOld Get (string apiMethod, Dictionary<object, object> p) => new RequestOld ("GET", apiMethod, p);
-		[JavaMember ("post.(Ljava/lang/String;Ljava/util/Map;)Lcom/alsaro/internal/RequestOld;")]
-		public static RequestOld Post (string apiMethod, Dictionary<object, object> p) => new RequestOld ("POST", apiMethod, p);
-
 		[JavaMember ("onResponse.(Lcom/alsaro/internal/RequestOld$ResponseCallback;)V")] public void OnResponse (object callback) => response = callback;
 		[JavaMember ("onError.(Lcom/alsaro/internal/RequestOld$ErrorCallback;)V")] public void OnError (object callback) => error = callback;
 
@@ -223,11 +218,5 @@ namespace com.alsaro.@internal
 		[JavaMember ("getOrDefault.(Ljava/util/Map;Ljava/lang/Object;Ljava/lang/Object;)Ljava/lang/Object;")]
 		public static object GetOrDefault (IDictionary map, object key, object defaultValue) =>
 			map != null && key != null && map.Contains (key) && map [key] != null ? map [key] : defaultValue;
-
-		[JavaMember ("uncheckedCast.(Ljava/lang/Object;)Ljava/lang/Object;")]
-		public static object UncheckedCast (object o) => o;
-
-		[JavaMember ("toPrimitive.([Ljava/lang/Long;)[J")]
-		public static long [] ToPrimitive (object [] array) => array?.Select (v => Convert.ToInt64 (v, CultureInfo.InvariantCulture)).ToArray ();
 	}
 }

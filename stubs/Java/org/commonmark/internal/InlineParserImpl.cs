@@ -44,6 +44,11 @@ namespace org.commonmark.@internal
 				ProcessDelimiters (block, processors);
 		}
 
+		/// <summary>The character next to a text node: the neighbouring text's, or a letter for
+		/// another inline node, or a space at the start or end of the block.</summary>
+		static char Edge (Node n, bool last) =>
+			n == null ? ' ' : n is Text t && t.GetLiteral ().Length > 0 ? (last ? t.GetLiteral () [t.GetLiteral ().Length - 1] : t.GetLiteral () [0]) : n is SoftLineBreak || n is HardLineBreak ? ' ' : 'a';
+
 		/// <summary>Runs the custom delimiter processors over the text of every container below
 		/// the node, as the inline parser's delimiter stack does.</summary>
 		public static void ProcessDelimiters (Node node, List<object> processors)
@@ -74,7 +79,7 @@ namespace org.commonmark.@internal
 							at = ch;
 							run.Add (ch);
 						}
-						char before = i > 0 ? s [i - 1] : ' ', after = j < s.Length ? s [j] : ' ';
+						char before = i > 0 ? s [i - 1] : Edge (t.GetPrevious (), true), after = j < s.Length ? s [j] : Edge (t.GetNext (), false);
 						stack.Add (new Delimiter (run, s [i], !char.IsWhiteSpace (after), !char.IsWhiteSpace (before)));
 					} else {
 						while (j < s.Length && !byOpen.ContainsKey (s [j])) j++;

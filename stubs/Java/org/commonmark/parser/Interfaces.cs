@@ -66,6 +66,8 @@ namespace org.commonmark.parser
 	{
 		readonly List<object> lines = new List<object> ();
 
+		[JavaMember ("()V")] public SourceLines () { }
+
 		[JavaMember ("empty.()Lorg/commonmark/parser/SourceLines;")] public static SourceLines Empty () => new SourceLines ();
 		[JavaMember ("of.(Lorg/commonmark/parser/SourceLine;)Lorg/commonmark/parser/SourceLines;")]
 		public static SourceLines Of (SourceLine line) { var s = new SourceLines (); s.AddLine (line); return s; }

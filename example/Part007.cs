@@ -305,5 +305,159 @@ namespace Example
 			Console.WriteLine ("with a C# inline parser factory:");
 			Dump (Parser.InvokeBuilder ().InlineParserFactory (new ShoutFactory ()).Build ().Parse (md), "  ");
 		}
+
+		static string Paint (Android.Graphics.Paint p) =>
+			$"color=#{p.Color:X8} size={p.TextSize:0.##} stroke={p.StrokeWidth:0.##} underline={p.UnderlineText} bold={p.FakeBoldText} typeface={p.Typeface?.ToString () ?? "-"}";
+
+		/// <summary>007-7: theme builders and Create; values applied to a Paint. Input: [linkColor hex] [heading level].</summary>
+		public static void Job7 (string [] input)
+		{
+			int link = input.Length > 0 ? Convert.ToInt32 (input [0], 16) : unchecked ((int) 0xFF3366CC);
+			int level = input.Length > 1 ? int.Parse (input [1]) : 2;
+			var defaults = IO.Norvinia.Markwon.Core.MarkwonTheme.Create (Android.App.Application.Context);
+			Console.WriteLine ($"Create(context): blockMargin={defaults.BlockMargin} blockQuoteWidth={defaults.BlockQuoteWidth} codeBlockMargin={defaults.CodeBlockMargin} bulletWidth(40)={defaults.GetBulletWidth (40)}");
+			var theme = IO.Norvinia.Markwon.Core.MarkwonTheme.BuilderWithDefaults (Android.App.Application.Context)
+				.LinkColor (link).IsLinkUnderlined (false).CodeTextSize (10).HeadingTextSizeMultipliers (new [] { 3f, 2f, 1.5f }).Build ();
+			var copy = IO.Norvinia.Markwon.Core.MarkwonTheme.InvokeBuilder (theme).BlockQuoteColor (unchecked ((int) 0xFF00AA00)).Build ();
+			var p = new Android.Graphics.Paint { Color = unchecked ((int) 0xFF202020), TextSize = 20 };
+			Console.WriteLine ("paint:            " + Paint (p));
+			theme.ApplyLinkStyle (p); Console.WriteLine ("applyLinkStyle:   " + Paint (p));
+			p = new Android.Graphics.Paint { TextSize = 20 };
+			theme.ApplyHeadingTextStyle (p, level); Console.WriteLine ($"applyHeadingTextStyle({level}): " + Paint (p));
+			p = new Android.Graphics.Paint { TextSize = 20 };
+			theme.ApplyCodeTextStyle (p); Console.WriteLine ("applyCodeTextStyle: " + Paint (p));
+			p = new Android.Graphics.Paint ();
+			theme.ApplyBlockQuoteStyle (p); Console.WriteLine ("applyBlockQuoteStyle: " + Paint (p));
+			p = new Android.Graphics.Paint ();
+			copy.ApplyBlockQuoteStyle (p); Console.WriteLine ("copy.applyBlockQuoteStyle: " + Paint (p));
+			p = new Android.Graphics.Paint ();
+			theme.ApplyThematicBreakStyle (p); Console.WriteLine ("applyThematicBreakStyle: " + Paint (p));
+			Console.WriteLine ($"getCodeBackgroundColor=#{theme.GetCodeBackgroundColor (new Android.Graphics.Paint ()):X8}");
+		}
+
+		class Resolver : Java.Lang.Object, IO.Norvinia.Markwon.ILinkResolver
+		{
+			public void Resolve (Android.Views.View view, string link) => Console.WriteLine ("  C# link resolver: " + link);
+		}
+
+		class Highlighter : Java.Lang.Object, IO.Norvinia.Markwon.Syntax.ISyntaxHighlight
+		{
+			public Java.Lang.ICharSequence HighlightFormatted (string info, string code)
+			{
+				Console.WriteLine ($"  C# syntax highlight: {info}");
+				return new Java.Lang.String ($"<{info}>{code}</{info}>");
+			}
+		}
+
+		class Spans : Java.Lang.Object, IO.Norvinia.Markwon.IMarkwonSpansFactory
+		{
+			public IO.Norvinia.Markwon.ISpanFactory Get (Java.Lang.Class node) { Console.WriteLine ("  C# spans factory: get " + node.Name); return null; }
+			public IO.Norvinia.Markwon.ISpanFactory Require (Java.Lang.Class node) => Get (node);
+		}
+
+		class Plugin : IO.Norvinia.Markwon.AbstractMarkwonPlugin
+		{
+			public override string ProcessMarkdown (string markdown) => markdown.Replace (":)", "🙂");
+			public override void ConfigureParser (Parser.Builder builder)
+			{
+				Console.WriteLine ("  C# plugin: configureParser");
+				builder.PostProcessor (new CountTexts ());
+			}
+			public override void ConfigureTheme (IO.Norvinia.Markwon.Core.MarkwonTheme.Builder builder) { Console.WriteLine ("  C# plugin: configureTheme"); builder.LinkColor (unchecked ((int) 0xFFFF0000)); }
+		}
+
+		/// <summary>007-8: configuration builder and plugins, used the way Markwon's core uses them.</summary>
+		public static void Job8 (string [] input)
+		{
+			var md = Md (input, "Hello :)\nsecond line [link](https://example.com)");
+			var config = IO.Norvinia.Markwon.MarkwonConfiguration.InvokeBuilder ()
+				.LinkResolver (new Resolver ()).SyntaxHighlight (new Highlighter ())
+				.AsyncDrawableLoader (IO.Norvinia.Markwon.Image.AsyncDrawableLoader.NoOp ())
+				.Build (IO.Norvinia.Markwon.Core.MarkwonTheme.Create (Android.App.Application.Context), new Spans ());
+			config.LinkResolver ().Resolve (null, "https://example.com/from-config");
+			Console.WriteLine ("syntaxHighlight().highlight = " + config.SyntaxHighlight ().HighlightFormatted ("kotlin", "val x = 1"));
+			config.SpansFactory ().Get (Java.Lang.Class.FromType (typeof (Heading)));
+			Console.WriteLine ($"asyncDrawableLoader={config.AsyncDrawableLoader ()?.Class.Name} theme.blockMargin={config.Theme ().BlockMargin}");
+			var defaultsConfig = IO.Norvinia.Markwon.MarkwonConfiguration.InvokeBuilder ().Build (config.Theme (), new Spans ());
+			Console.WriteLine ("default syntaxHighlight: " + defaultsConfig.SyntaxHighlight ().HighlightFormatted ("x", "unchanged code"));
+
+			var plugins = new IO.Norvinia.Markwon.AbstractMarkwonPlugin [] { new Plugin (), IO.Norvinia.Markwon.SoftBreakAddsNewLinePlugin.Create (), IO.Norvinia.Markwon.Movement.MovementMethodPlugin.Create () };
+			var parserBuilder = Parser.InvokeBuilder ();
+			var themeBuilder = IO.Norvinia.Markwon.Core.MarkwonTheme.BuilderWithDefaults (Android.App.Application.Context);
+			foreach (var p in plugins) {
+				p.ConfigureParser (parserBuilder);
+				p.ConfigureTheme (themeBuilder);
+				md = p.ProcessMarkdown (md);
+			}
+			var lp = new Android.Graphics.Paint (); themeBuilder.Build ().ApplyLinkStyle (lp); Console.WriteLine ($"link paint after the plugins configured the theme: #{lp.Color:X8}");
+			var doc = parserBuilder.Build ().Parse (md);
+			Console.WriteLine ("rendered with the plugins' parser:\n" + HtmlRenderer.InvokeBuilder ().Build ().Render (doc));
+			var view = new Android.Widget.TextView (Android.App.Application.Context);
+			foreach (var p in plugins)
+				p.AfterSetText (view);
+			Console.WriteLine ("MovementMethodPlugin.afterSetText set movement method: " + view.MovementMethod);
+		}
+
+		class Executor : Java.Lang.Object, Java.Util.Concurrent.IExecutor
+		{
+			public readonly List<Java.Lang.IRunnable> Queue = new List<Java.Lang.IRunnable> ();
+			public void Execute (Java.Lang.IRunnable command) { Console.WriteLine ("  C# executor: task queued"); Queue.Add (command); }
+		}
+
+		class Done : Java.Lang.Object, Java.Lang.IRunnable
+		{
+			readonly string name;
+			readonly Android.Widget.TextView view;
+			public Done (string name, Android.Widget.TextView view) { this.name = name; this.view = view; }
+			public void Run () => Console.WriteLine ($"  C# onComplete ({name}): text view shows \"{view.Text}\"");
+		}
+
+		/// <summary>007-9: text setters set text on a TextView and run the callback; MarkwonReducer.</summary>
+		public static void Job9 (string [] input)
+		{
+			var text = Md (input, "Rendered *markdown*");
+			var view = new Android.Widget.TextView (Android.App.Application.Context);
+			var executor = new Executor ();
+			IO.Norvinia.Markwon.PrecomputedTextSetterCompat.Create (executor).SetText (view, new Android.Text.SpannableString (text), Android.Widget.TextView.BufferType.Spannable, new Done ("precomputed", view));
+			Console.WriteLine ($"before the executor runs: \"{view.Text}\"");
+			foreach (var task in executor.Queue)
+				task.Run ();
+			var view2 = new Android.Widget.TextView (Android.App.Application.Context);
+			IO.Norvinia.Markwon.PrecomputedFutureTextSetterCompat.Create ().SetText (view2, new Android.Text.SpannableString (text.ToUpperInvariant ()), Android.Widget.TextView.BufferType.Normal, new Done ("future", view2));
+			var doc = Parser.InvokeBuilder ().Build ().Parse (Md (input.Skip (1).ToArray (), "# A\n\npara\n\n[x]: /url\n\n- item"));
+			var parts = IO.Norvinia.Markwon.MarkwonReducer.DirectChildren ().Reduce (doc);
+			Console.WriteLine ("MarkwonReducer.DirectChildren: " + string.Join (", ", parts.Select (Describe)) + $" (document now has children: {doc.FirstChild != null})");
+		}
+
+		class Props : Java.Lang.Object, IO.Norvinia.Markwon.IRenderProps
+		{
+			readonly Dictionary<string, Java.Lang.Object> values = new Dictionary<string, Java.Lang.Object> ();
+			public void ClearAll () => values.Clear ();
+			public void Clear (IO.Norvinia.Markwon.Prop prop) { Console.WriteLine ("  C# render props: clear " + prop.Name ()); values.Remove (prop.Name ()); }
+			public Java.Lang.Object Get (IO.Norvinia.Markwon.Prop prop) { Console.WriteLine ("  C# render props: get " + prop.Name ()); return values.TryGetValue (prop.Name (), out var v) ? v : null; }
+			public Java.Lang.Object Get (IO.Norvinia.Markwon.Prop prop, Java.Lang.Object defValue) => Get (prop) ?? defValue;
+			public void Set (IO.Norvinia.Markwon.Prop prop, Java.Lang.Object value) { Console.WriteLine ($"  C# render props: set {prop.Name ()} = {value}"); values [prop.Name ()] = value; }
+		}
+
+		/// <summary>007-10: Prop with render props, ColorUtils, DrawableUtils, Dip. Input: [color hex] [alpha] [dp].</summary>
+		public static void Job10 (string [] input)
+		{
+			int color = input.Length > 0 ? Convert.ToInt32 (input [0], 16) : unchecked ((int) 0xFF112233);
+			int alpha = input.Length > 1 ? int.Parse (input [1]) : 128;
+			int dp = input.Length > 2 ? int.Parse (input [2]) : 16;
+			var props = new Props ();
+			var level = IO.Norvinia.Markwon.Prop.Of ("heading-level");
+			level.Set (props, 3);
+			Console.WriteLine ($"prop {level.Name ()}: get={level.Get (props)} require={level.Require (props)}");
+			level.Clear (props);
+			Console.WriteLine ($"after clear: get={level.Get (props)?.ToString () ?? "null"} get(default)={level.Get (props, "none")}");
+			try { level.Require (props); } catch (Java.Lang.NullPointerException e) { Console.WriteLine ("require after clear: NullPointerException " + e.Message); }
+			Console.WriteLine ($"ColorUtils.ApplyAlpha(#{color:X8}, {alpha}) = #{IO.Norvinia.Markwon.Utils.ColorUtils.ApplyAlpha (color, alpha):X8}");
+			Console.WriteLine ($"ColorUtils.Blend(#{color:X8}, #FFFFFFFF, 0.5) = #{IO.Norvinia.Markwon.Utils.ColorUtils.Blend (color, -1, 0.5f):X8}");
+			var shape = new Android.Graphics.Drawables.ShapeDrawable { IntrinsicWidth = dp * 3, IntrinsicHeight = dp };
+			IO.Norvinia.Markwon.Utils.DrawableUtils.IntrinsicBounds (shape);
+			Console.WriteLine ($"DrawableUtils.IntrinsicBounds({dp * 3}x{dp} shape): bounds {shape.Bounds.Left},{shape.Bounds.Top} - {shape.Bounds.Right},{shape.Bounds.Bottom}");
+			Console.WriteLine ($"Dip.Create(2.5).ToPx({dp}) = {IO.Norvinia.Markwon.Utils.Dip.Create (2.5f).ToPx (dp)}; Dip.Create(context).ToPx({dp}) = {IO.Norvinia.Markwon.Utils.Dip.Create (Android.App.Application.Context).ToPx (dp)}");
+		}
 	}
 }

@@ -141,7 +141,8 @@ namespace Example
 			Console.WriteLine ("onCreate: " + Vm.Call (javaProvider, "onCreate.()Z"));
 			var provider = Java.Lang.Object.GetObject<AndroidX.Core.Content.FileProvider> (Vm.NewLocalRef (javaProvider), JniHandleOwnership.TransferLocalRef);
 			Console.WriteLine ($"C# sees the provider as {provider.GetType ().FullName}");
-			Console.WriteLine ($"created from C#: {new FentetecFileProvider ().GetType ().Name} (Java class {Vm.ClassOf (Vm.Deref (new FentetecFileProvider ().Handle)).Name})");
+			var own = new FentetecFileProvider ();
+			Console.WriteLine ($"created from C#: {own.GetType ().Name} (Java class {Vm.ClassOf (Program.JavaSide (own)).Name})");
 			foreach (var path in input.Skip (1).DefaultIfEmpty ("/data/user/0/com.example.app/cache/photos/chat photo.jpg")) {
 				try {
 					Console.WriteLine ($"{path} -> {AndroidX.Core.Content.FileProvider.GetUriForFile (context, authority, new Java.IO.File (path))}");

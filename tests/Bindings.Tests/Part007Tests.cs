@@ -148,5 +148,108 @@ namespace Bindings.Tests
 			Assert.Throws<Java.Lang.IllegalArgumentException> (() => Parser.InvokeBuilder ().EnabledBlockTypes (new List<Java.Lang.Class> { Java.Lang.Class.FromType (typeof (Paragraph)) }));
 			Assert.Throws<Java.Lang.IllegalArgumentException> (() => IncludeSourceSpans.ValueOf ("ALL"));
 		}
+
+		[Fact]
+		public void ThemeValuesApplyToPaint ()
+		{
+			Host.Start ();
+			var theme = IO.Norvinia.Markwon.Core.MarkwonTheme.BuilderWithDefaults (Android.App.Application.Context)
+				.LinkColor (0x123456).IsLinkUnderlined (true).HeadingTextSizeMultipliers (new [] { 3f }).Build ();
+			var p = new Android.Graphics.Paint { TextSize = 10 };
+			theme.ApplyLinkStyle (p);
+			theme.ApplyHeadingTextStyle (p, 1);
+			Assert.Equal (0x123456, p.Color);
+			Assert.True (p.UnderlineText && p.FakeBoldText);
+			Assert.Equal (30f, p.TextSize);
+			Assert.Equal (24, theme.BlockMargin);
+			Assert.Throws<Java.Lang.IllegalStateException> (() => theme.ApplyHeadingTextStyle (p, 2));
+		}
+
+		class Resolver : Java.Lang.Object, IO.Norvinia.Markwon.ILinkResolver
+		{
+			public string Last;
+			public void Resolve (Android.Views.View view, string link) => Last = link;
+		}
+
+		class Spans : Java.Lang.Object, IO.Norvinia.Markwon.IMarkwonSpansFactory
+		{
+			public IO.Norvinia.Markwon.ISpanFactory Get (Java.Lang.Class node) => null;
+			public IO.Norvinia.Markwon.ISpanFactory Require (Java.Lang.Class node) => null;
+		}
+
+		[Fact]
+		public void ConfigurationAndPluginsConfigureWhatTheyAreGiven ()
+		{
+			Host.Start ();
+			var resolver = new Resolver ();
+			var config = IO.Norvinia.Markwon.MarkwonConfiguration.InvokeBuilder ().LinkResolver (resolver)
+				.Build (IO.Norvinia.Markwon.Core.MarkwonTheme.EmptyBuilder ().Build (), new Spans ());
+			config.LinkResolver ().Resolve (null, "https://x");
+			Assert.Equal ("https://x", resolver.Last);
+			Assert.Equal ("code", config.SyntaxHighlight ().HighlightFormatted ("k", "code").ToString ());
+			var builder = Parser.InvokeBuilder ();
+			IO.Norvinia.Markwon.SoftBreakAddsNewLinePlugin.Create ().ConfigureParser (builder);
+			Assert.Equal ("<p>a<br />\nb</p>\n", HtmlRenderer.InvokeBuilder ().Build ().Render (builder.Build ().Parse ("a\nb")));
+			var view = new Android.Widget.TextView (Android.App.Application.Context);
+			IO.Norvinia.Markwon.Movement.MovementMethodPlugin.Link ().AfterSetText (view);
+			Assert.NotNull (view.MovementMethod);
+		}
+
+		class Executor : Java.Lang.Object, Java.Util.Concurrent.IExecutor
+		{
+			public Java.Lang.IRunnable Task;
+			public void Execute (Java.Lang.IRunnable command) => Task = command;
+		}
+
+		class Done : Java.Lang.Object, Java.Lang.IRunnable
+		{
+			public int Runs;
+			public void Run () => Runs++;
+		}
+
+		[Fact]
+		public void TextSetterSetsTextWhenTheExecutorRunsAndCallsBack ()
+		{
+			Host.Start ();
+			var view = new Android.Widget.TextView (Android.App.Application.Context);
+			var executor = new Executor ();
+			var done = new Done ();
+			IO.Norvinia.Markwon.PrecomputedTextSetterCompat.Create (executor).SetText (view, new Android.Text.SpannableString ("md"), Android.Widget.TextView.BufferType.Spannable, done);
+			Assert.Equal ("", view.Text);
+			executor.Task.Run ();
+			Assert.Equal ("md", view.Text);
+			Assert.Equal (1, done.Runs);
+			var parts = IO.Norvinia.Markwon.MarkwonReducer.DirectChildren ().Reduce (Parse ("# a\n\nb"));
+			Assert.Equal (2, parts.Count);
+		}
+
+		class Props : Java.Lang.Object, IO.Norvinia.Markwon.IRenderProps
+		{
+			readonly Dictionary<string, Java.Lang.Object> values = new Dictionary<string, Java.Lang.Object> ();
+			public void ClearAll () => values.Clear ();
+			public void Clear (IO.Norvinia.Markwon.Prop prop) => values.Remove (prop.Name ());
+			public Java.Lang.Object Get (IO.Norvinia.Markwon.Prop prop) => values.TryGetValue (prop.Name (), out var v) ? v : null;
+			public Java.Lang.Object Get (IO.Norvinia.Markwon.Prop prop, Java.Lang.Object defValue) => Get (prop) ?? defValue;
+			public void Set (IO.Norvinia.Markwon.Prop prop, Java.Lang.Object value) => values [prop.Name ()] = value;
+		}
+
+		[Fact]
+		public void PropsColorsAndDips ()
+		{
+			Host.Start ();
+			var props = new Props ();
+			var prop = IO.Norvinia.Markwon.Prop.Of ("p");
+			prop.Set (props, "v");
+			Assert.Equal ("v", prop.Require (props).ToString ());
+			prop.Clear (props);
+			Assert.Throws<Java.Lang.NullPointerException> (() => prop.Require (props));
+			Assert.Equal (0x40112233, IO.Norvinia.Markwon.Utils.ColorUtils.ApplyAlpha (unchecked ((int) 0xFF112233), 0x40));
+			Assert.Equal (unchecked ((int) 0xFF7F7F7F), IO.Norvinia.Markwon.Utils.ColorUtils.Blend (-1, unchecked ((int) 0xFF000000), 0.5f));
+			Assert.Equal (25, IO.Norvinia.Markwon.Utils.Dip.Create (2.5f).ToPx (10));
+			var shape = new Android.Graphics.Drawables.ShapeDrawable { IntrinsicWidth = 7, IntrinsicHeight = 3 };
+			IO.Norvinia.Markwon.Utils.DrawableUtils.IntrinsicBounds (shape);
+			Assert.Equal (7, shape.Bounds.Width ());
+			Assert.Equal (3, shape.Bounds.Height ());
+		}
 	}
 }

@@ -243,7 +243,7 @@ namespace Bindings.Tests
 		public void J3_TypeHandling ()
 		{
 			Host.Start ();
-			Assert.Equal ("@class", JsonTypeInfoId.Class.DefaultPropertyName);
+			Assert.Equal ("@c", JsonTypeInfoId.MinimalClass.DefaultPropertyName);
 			var builder = StdTypeResolverBuilder.NoTypeInfoBuilder ().InvokeTypeProperty ("kind").TypeIdVisibility (true);
 			Assert.Equal (("kind", true), (builder.TypeProperty, builder.IsTypeIdVisible));
 			Assert.Throws<Java.Lang.IllegalArgumentException> (() => builder.Inclusion (null));

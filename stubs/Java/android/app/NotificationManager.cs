@@ -30,13 +30,6 @@ namespace android.app
 			}
 		}
 
-		[JavaMember ("cancel.(Ljava/lang/String;I)V")]
-		public void Cancel (string tag, int id)
-		{
-			lock (active)
-				active.RemoveAll (a => a.tag == tag && a.id == id);
-		}
-
 		/// <summary>The notifications the context shows, oldest first (a java.util.List).</summary>
 		[JavaMember ("activeNotifications.(Landroid/content/Context;)Ljava/util/List;")]
 		public static List<object> ActiveNotifications (object context)
@@ -44,14 +37,6 @@ namespace android.app
 			var m = From (context);
 			lock (m.active)
 				return m.active.ConvertAll<object> (a => a.n);
-		}
-
-		/// <summary>Cancels everything the context shows.</summary>
-		[JavaMember ("cancelAll.()V")]
-		public void CancelAll ()
-		{
-			lock (active)
-				active.Clear ();
 		}
 	}
 }

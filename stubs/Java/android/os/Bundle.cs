@@ -27,9 +27,6 @@ namespace android.os
 		[JavaMember ("keySet.()Ljava/util/Set;")]
 		public HashSet<object> KeySet () => new HashSet<object> (order);
 
-		[JavaMember ("size.()I")]
-		public int Size () => map.Count;
-
 		[JavaMember ("toString.()Ljava/lang/String;")]
 		public override string ToString () => "Bundle[{" + string.Join (", ", order.Select (k => k + "=" + (map [k] ?? "null"))) + "}]";
 

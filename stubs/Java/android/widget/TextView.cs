@@ -4,7 +4,7 @@ using HostVm;
 namespace android.widget
 {
 	/// <summary>Holds the text, buffer type and movement method set on it.</summary>
-	[JavaClass ("android/widget/TextView", Super = "android/view/View")]
+	[JavaClass ("android/widget/TextView")]
 	public class TextView
 	{
 		object text = "", movementMethod;

@@ -12,9 +12,6 @@ namespace java.io
 		[JavaMember ("(Ljava/lang/String;)V")]
 		public File (string path) { this.path = path ?? throw new java.lang.NullPointerException (); }
 
-		[JavaMember ("getPath.()Ljava/lang/String;")] public string GetPath () => path;
-		[JavaMember ("getName.()Ljava/lang/String;")] public string GetName () => path.Substring (path.LastIndexOf ('/') + 1);
-
 		/// <summary>The path with "." and ".." segments resolved, as getCanonicalPath gives it.</summary>
 		[JavaMember ("getCanonicalPath.()Ljava/lang/String;")]
 		public string GetCanonicalPath ()

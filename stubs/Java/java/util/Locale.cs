@@ -9,9 +9,6 @@ namespace java.util
 	{
 		readonly string language, country;
 
-		[JavaMember ("(Ljava/lang/String;)V")]
-		public Locale (string language) : this (language, "") { }
-
 		[JavaMember ("(Ljava/lang/String;Ljava/lang/String;)V")]
 		public Locale (string language, string country)
 		{
@@ -20,10 +17,6 @@ namespace java.util
 			this.language = language.ToLowerInvariant ();
 			this.country = country.ToUpperInvariant ();
 		}
-
-		[JavaMember ("getLanguage.()Ljava/lang/String;")] public string GetLanguage () => language;
-		[JavaMember ("getCountry.()Ljava/lang/String;")] public string GetCountry () => country;
-		[JavaMember ("toLanguageTag.()Ljava/lang/String;")] public string ToLanguageTag () => country == "" ? language : language + "-" + country;
 
 		public override string ToString () => country == "" ? language : language + "_" + country;
 		public override bool Equals (object o) => o is Locale l && l.language == language && l.country == country;

@@ -9,5 +9,10 @@ namespace Android.Graphics
 	public class Typeface : Java.Lang.Object
 	{
 		public Typeface (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		static Typeface Static (string name) => GetObject<Typeface> (Vm.NewLocalRef (Vm.GetField (Vm.FindClass ("android/graphics/Typeface"), null, name + ".Landroid/graphics/Typeface;")), JniHandleOwnership.TransferLocalRef);
+		public static Typeface Default => Static ("DEFAULT");
+		public static Typeface Monospace => Static ("MONOSPACE");
+		public static Typeface Serif => Static ("SERIF");
 	}
 }

@@ -9,5 +9,12 @@ namespace Android.Text
 	public class TextPaint : Android.Graphics.Paint
 	{
 		public TextPaint (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public TextPaint () : base (Vm.NewLocalRef (Vm.New ("android/text/TextPaint", "()V")), JniHandleOwnership.TransferLocalRef) { }
+
+		public int LinkColor {
+			get => (int) Vm.GetField (null, Vm.Deref (Handle), "linkColor.I");
+			set => Vm.SetField (null, Vm.Deref (Handle), "linkColor.I", value);
+		}
 	}
 }

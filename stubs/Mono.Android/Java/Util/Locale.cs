@@ -12,8 +12,6 @@ namespace Java.Util
 
 		public Locale (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
-		public Locale (string language) : this (language, "") { }
-
 		public unsafe Locale (string language, string country) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			IntPtr l = JNIEnv.NewString (language), c = JNIEnv.NewString (country);

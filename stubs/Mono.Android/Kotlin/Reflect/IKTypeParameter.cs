@@ -6,7 +6,7 @@ using HostVm;
 namespace Kotlin.Reflect
 {
 	[Register ("kotlin/reflect/KTypeParameter", "", "Kotlin.Reflect.IKTypeParameterInvoker")]
-	public interface IKTypeParameter : IJavaObject
+	public interface IKTypeParameter : IKClassifier
 	{
 	}
 

@@ -9,6 +9,9 @@ namespace Android.Graphics.Drawables
 	public abstract class Drawable : Java.Lang.Object
 	{
 		protected Drawable (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		protected object Call (string id, params object [] args) { var t = Vm.Deref (Handle); return Vm.FromManaged (() => Vm.Call (t, id, args)); }
+		public Rect Bounds => GetObject<Rect> (Vm.NewLocalRef (Call ("getBounds.()Landroid/graphics/Rect;")), JniHandleOwnership.TransferLocalRef);
 	}
 
 	[Register ("android/graphics/drawable/Drawable", DoNotGenerateAcw = true)]

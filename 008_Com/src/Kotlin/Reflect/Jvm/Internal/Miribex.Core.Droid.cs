@@ -120,7 +120,7 @@ namespace Kotlin.Reflect.Jvm.Internal
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='kotlin.reflect.jvm.internal']/class[@name='ReflectionFactoryImpl']/method[@name='setUpperBounds' and count(parameter)=2 and parameter[1][@type='kotlin.reflect.KTypeParameter'] and parameter[2][@type='java.util.List&lt;kotlin.reflect.KType&gt;']]"
 		[global::Android.Runtime.Register ("setUpperBounds", "(Lkotlin/reflect/KTypeParameter;Ljava/util/List;)V", "GetSetUpperBounds_Lkotlin_reflect_KTypeParameter_Ljava_util_List_Handler")]
-		public virtual unsafe void SetUpperBounds (global::Kotlin.Reflect.IKTypeParameter typeParameter, global::System.Collections.Generic.IList<global::Kotlin.Reflect.IKType> bounds)
+		public override unsafe void SetUpperBounds (global::Kotlin.Reflect.IKTypeParameter typeParameter, global::System.Collections.Generic.IList<global::Kotlin.Reflect.IKType> bounds)
 		{
 			// The bounds are copied into a Java list as a local reference. The finally block
 			// deletes it even when the Java call throws.
@@ -138,7 +138,7 @@ namespace Kotlin.Reflect.Jvm.Internal
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='kotlin.reflect.jvm.internal']/class[@name='ReflectionFactoryImpl']/method[@name='typeOf' and count(parameter)=3 and parameter[1][@type='kotlin.reflect.KClassifier'] and parameter[2][@type='java.util.List&lt;kotlin.reflect.KTypeProjection&gt;'] and parameter[3][@type='boolean']]"
 		[global::Android.Runtime.Register ("typeOf", "(Lkotlin/reflect/KClassifier;Ljava/util/List;Z)Lkotlin/reflect/KType;", "GetTypeOf_Lkotlin_reflect_KClassifier_Ljava_util_List_ZHandler")]
-		public virtual unsafe global::Kotlin.Reflect.IKType TypeOf (global::Kotlin.Reflect.IKClassifier klass, global::System.Collections.Generic.IList<global::Kotlin.Reflect.KTypeProjection> arguments, bool isMarkedNullable)
+		public override unsafe global::Kotlin.Reflect.IKType TypeOf (global::Kotlin.Reflect.IKClassifier klass, global::System.Collections.Generic.IList<global::Kotlin.Reflect.KTypeProjection> arguments, bool isMarkedNullable)
 		{
 			// The arguments list gets the same local-reference handling as the bounds in
 			// SetUpperBounds.

@@ -22,8 +22,5 @@ namespace com.google.firebase.messaging
 		public Dictionary<object, object> GetData () =>
 			bundle.Keys.Where (k => !(k == "from" || k == "collapse_key" || k.StartsWith ("google.") || k.StartsWith ("gcm.")) && bundle.Get (k) is string)
 				.ToDictionary (k => (object) k, k => bundle.Get (k));
-
-		[JavaMember ("getFrom.()Ljava/lang/String;")]
-		public string GetFrom () => bundle.GetString ("from");
 	}
 }

@@ -22,11 +22,11 @@ namespace com.miribex.core.models
 		[JavaMember ("setId.(Ljava/lang/String;)V")] public void SetId (string s) => v [0] = s;
 		[JavaMember ("getTeamName.()Ljava/lang/String;")] [JavaMember ("component3.()Ljava/lang/String;")] public string GetTeamName () => (string) v [2];
 		[JavaMember ("getGreeting.()Ljava/lang/String;")] [JavaMember ("component5.()Ljava/lang/String;")] public string GetGreeting () => (string) v [4];
-		[JavaMember ("getActiveAssistant.()Ljava/lang/String;")] [JavaMember ("component7.()Ljava/lang/String;")] [JavaMember ("assistantId.()Ljava/lang/String;")] public string GetActiveAssistant () => (string) v [6];
+		[JavaMember ("getActiveAssistant.()Ljava/lang/String;")] [JavaMember ("component7.()Ljava/lang/String;")] public string GetActiveAssistant () => (string) v [6];
 		[JavaMember ("getEnabled.()Z")] [JavaMember ("component8.()Z")] public bool GetEnabled () => (bool) v [7];
 		[JavaMember ("getKbId.()Ljava/lang/String;")] [JavaMember ("component9.()Ljava/lang/String;")] public string GetKbId () => (string) v [8];
 		[JavaMember ("setKbId.(Ljava/lang/String;)V")] public void SetKbId (string s) => v [8] = s;
-		[JavaMember ("getBrandId.()Ljava/lang/String;")] [JavaMember ("brandId.()Ljava/lang/String;")] [JavaMember ("component10.()Ljava/lang/String;")] public string GetBrandId () => (string) v [9];
+		[JavaMember ("getBrandId.()Ljava/lang/String;")] [JavaMember ("component10.()Ljava/lang/String;")] public string GetBrandId () => (string) v [9];
 		[JavaMember ("setBrandId.(Ljava/lang/String;)V")] public void SetBrandId (string s) => v [9] = s;
 		[JavaMember ("getClosableChat.()Z")] [JavaMember ("component15.()Z")] public bool GetClosableChat () => (bool) v [14];
 		[JavaMember ("getNoHistory.()Z")] [JavaMember ("component17.()Z")] public bool GetNoHistory () => (bool) v [16];

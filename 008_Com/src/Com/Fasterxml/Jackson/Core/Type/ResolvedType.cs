@@ -658,4 +658,203 @@ namespace Com.Fasterxml.Jackson.Core.Type {
     public abstract string ToCanonical ();
 
   }
+
+	[global::Android.Runtime.Register ("com/fasterxml/jackson/core/type/ResolvedType", DoNotGenerateAcw=true)]
+	internal partial class ResolvedTypeInvoker : ResolvedType {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/fasterxml/jackson/core/type/ResolvedType", typeof (ResolvedTypeInvoker));
+
+		public ResolvedTypeInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public override unsafe global::Com.Fasterxml.Jackson.Core.Type.ResolvedType ContentType {
+			[Register ("getContentType", "()Lcom/fasterxml/jackson/core/type/ResolvedType;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("getContentType.()Lcom/fasterxml/jackson/core/type/ResolvedType;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Fasterxml.Jackson.Core.Type.ResolvedType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public override unsafe bool HasGenericTypes {
+			[Register ("hasGenericTypes", "()Z", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod ("hasGenericTypes.()Z", this, null);
+				return __rm;
+			}
+		}
+
+		public override unsafe bool IsAbstract {
+			[Register ("isAbstract", "()Z", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod ("isAbstract.()Z", this, null);
+				return __rm;
+			}
+		}
+
+		public override unsafe bool IsArrayType {
+			[Register ("isArrayType", "()Z", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod ("isArrayType.()Z", this, null);
+				return __rm;
+			}
+		}
+
+		public override unsafe bool IsCollectionLikeType {
+			[Register ("isCollectionLikeType", "()Z", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod ("isCollectionLikeType.()Z", this, null);
+				return __rm;
+			}
+		}
+
+		public override unsafe bool IsConcrete {
+			[Register ("isConcrete", "()Z", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod ("isConcrete.()Z", this, null);
+				return __rm;
+			}
+		}
+
+		public override unsafe bool IsContainerType {
+			[Register ("isContainerType", "()Z", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod ("isContainerType.()Z", this, null);
+				return __rm;
+			}
+		}
+
+		public override unsafe bool IsEnumType {
+			[Register ("isEnumType", "()Z", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod ("isEnumType.()Z", this, null);
+				return __rm;
+			}
+		}
+
+		public override unsafe bool IsFinal {
+			[Register ("isFinal", "()Z", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod ("isFinal.()Z", this, null);
+				return __rm;
+			}
+		}
+
+		public override unsafe bool IsInterface {
+			[Register ("isInterface", "()Z", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod ("isInterface.()Z", this, null);
+				return __rm;
+			}
+		}
+
+		public override unsafe bool IsMapLikeType {
+			[Register ("isMapLikeType", "()Z", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod ("isMapLikeType.()Z", this, null);
+				return __rm;
+			}
+		}
+
+		public override unsafe bool IsPrimitive {
+			[Register ("isPrimitive", "()Z", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod ("isPrimitive.()Z", this, null);
+				return __rm;
+			}
+		}
+
+		public override unsafe bool IsThrowable {
+			[Register ("isThrowable", "()Z", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod ("isThrowable.()Z", this, null);
+				return __rm;
+			}
+		}
+
+		public override unsafe global::Com.Fasterxml.Jackson.Core.Type.ResolvedType KeyType {
+			[Register ("getKeyType", "()Lcom/fasterxml/jackson/core/type/ResolvedType;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("getKeyType.()Lcom/fasterxml/jackson/core/type/ResolvedType;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Fasterxml.Jackson.Core.Type.ResolvedType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public override unsafe global::Java.Lang.Class RawClass {
+			[Register ("getRawClass", "()Ljava/lang/Class;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("getRawClass.()Ljava/lang/Class;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public override unsafe global::Com.Fasterxml.Jackson.Core.Type.ResolvedType ReferencedType {
+			[Register ("getReferencedType", "()Lcom/fasterxml/jackson/core/type/ResolvedType;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("getReferencedType.()Lcom/fasterxml/jackson/core/type/ResolvedType;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Fasterxml.Jackson.Core.Type.ResolvedType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		[Register ("containedType", "(I)Lcom/fasterxml/jackson/core/type/ResolvedType;", "")]
+		public override unsafe global::Com.Fasterxml.Jackson.Core.Type.ResolvedType ContainedType (int p0)
+		{
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("containedType.(I)Lcom/fasterxml/jackson/core/type/ResolvedType;", this, __args);
+				return global::Java.Lang.Object.GetObject<global::Com.Fasterxml.Jackson.Core.Type.ResolvedType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("containedTypeCount", "()I", "")]
+		public override unsafe int ContainedTypeCount ()
+		{
+			try {
+				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("containedTypeCount.()I", this, null);
+				return __rm;
+			} finally {
+			}
+		}
+
+		[Register ("containedTypeName", "(I)Ljava/lang/String;", "")]
+		public override unsafe string ContainedTypeName (int p0)
+		{
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("containedTypeName.(I)Ljava/lang/String;", this, __args);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("hasRawClass", "(Ljava/lang/Class;)Z", "")]
+		public override unsafe bool HasRawClass (global::Java.Lang.Class p0)
+		{
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod ("hasRawClass.(Ljava/lang/Class;)Z", this, __args);
+				return __rm;
+			} finally {
+			}
+		}
+
+		[Register ("toCanonical", "()Ljava/lang/String;", "")]
+		public override unsafe string ToCanonical ()
+		{
+			try {
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("toCanonical.()Ljava/lang/String;", this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+	}
 }

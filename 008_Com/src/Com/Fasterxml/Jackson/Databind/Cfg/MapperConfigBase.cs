@@ -909,4 +909,79 @@ namespace Com.Fasterxml.Jackson.Databind.Cfg
         }
 
     }
+
+	[global::Android.Runtime.Register ("com/fasterxml/jackson/databind/cfg/MapperConfigBase", DoNotGenerateAcw=true)]
+	internal partial class MapperConfigBaseInvoker : MapperConfigBase {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/fasterxml/jackson/databind/cfg/MapperConfigBase", typeof (MapperConfigBaseInvoker));
+
+		public MapperConfigBaseInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		[Register ("_withBase", "(Lcom/fasterxml/jackson/databind/cfg/BaseSettings;)Lcom/fasterxml/jackson/databind/cfg/MapperConfigBase;", "")]
+		protected override unsafe global::Java.Lang.Object _withBase (global::Com.Fasterxml.Jackson.Databind.Cfg.BaseSettings p0)
+		{
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("_withBase.(Lcom/fasterxml/jackson/databind/cfg/BaseSettings;)Lcom/fasterxml/jackson/databind/cfg/MapperConfigBase;", this, __args);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("_withMapperFeatures", "(I)Lcom/fasterxml/jackson/databind/cfg/MapperConfigBase;", "")]
+		protected override unsafe global::Java.Lang.Object _withMapperFeatures (int p0)
+		{
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("_withMapperFeatures.(I)Lcom/fasterxml/jackson/databind/cfg/MapperConfigBase;", this, __args);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("with", "(Lcom/fasterxml/jackson/databind/cfg/ContextAttributes;)Lcom/fasterxml/jackson/databind/cfg/MapperConfigBase;", "")]
+		public override unsafe global::Java.Lang.Object With (global::Com.Fasterxml.Jackson.Databind.Cfg.ContextAttributes p0)
+		{
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("with.(Lcom/fasterxml/jackson/databind/cfg/ContextAttributes;)Lcom/fasterxml/jackson/databind/cfg/MapperConfigBase;", this, __args);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("with", "(Lcom/fasterxml/jackson/databind/jsontype/SubtypeResolver;)Lcom/fasterxml/jackson/databind/cfg/MapperConfigBase;", "")]
+		public override unsafe global::Java.Lang.Object With (global::Com.Fasterxml.Jackson.Databind.Jsontype.SubtypeResolver p0)
+		{
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("with.(Lcom/fasterxml/jackson/databind/jsontype/SubtypeResolver;)Lcom/fasterxml/jackson/databind/cfg/MapperConfigBase;", this, __args);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("withView", "(Ljava/lang/Class;)Lcom/fasterxml/jackson/databind/cfg/MapperConfigBase;", "")]
+		public override unsafe global::Java.Lang.Object WithView (global::Java.Lang.Class p0)
+		{
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("withView.(Ljava/lang/Class;)Lcom/fasterxml/jackson/databind/cfg/MapperConfigBase;", this, __args);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+	}
 }

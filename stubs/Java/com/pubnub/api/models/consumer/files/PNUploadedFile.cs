@@ -5,8 +5,8 @@ using static com.miribex.core.models.KotlinData;
 namespace com.pubnub.api.models.consumer.files
 {
 	/// <summary>A file the service holds: its id and name (the PNFile getters).</summary>
-	[JavaClass ("com/pubnub/api/models/consumer/files/PNUploadedFile", Interfaces = new [] { "com/pubnub/api/models/consumer/files/PNFile" })]
-	public sealed class PNUploadedFile
+	[JavaClass ("com/pubnub/api/models/consumer/files/PNUploadedFile")]
+	public sealed class PNUploadedFile : PNFile
 	{
 		readonly string id, name;
 		[JavaMember ("(Ljava/lang/String;Ljava/lang/String;)V")] public PNUploadedFile (string id, string name) { this.id = id; this.name = name; }

@@ -261,8 +261,13 @@ namespace Example
 			tb.Append (text, 0, text.Length);
 			tb.Append ('!');
 			Console.WriteLine ($"text buffer: '{tb.ContentsAsString ()}' size {tb.Size ()} chars [{new string (tb.ContentsAsArray ())}]");
-			tb.ResetWithString (number);
-			Console.WriteLine ($"number: int {tb.ContentsAsInt (false)} negated {tb.ContentsAsInt (true)} double {tb.ContentsAsDouble ()}");
+			bool neg = number.StartsWith ("-");
+			tb.ResetWithString (neg ? number.Substring (1) : number);
+			try {
+				Console.WriteLine ($"number {number}: digits '{tb.ContentsAsString ()}' as int {tb.ContentsAsInt (neg)}, as long {tb.ContentsAsLong (neg)}, as double {tb.ContentsAsDouble ()}");
+			} catch (Java.Lang.IllegalArgumentException e) {
+				Console.WriteLine ($"number {number}: {e.Message}");
+			}
 			var bytes = new ByteArrayBuilder ();
 			foreach (var b in System.Text.Encoding.UTF8.GetBytes (text))
 				bytes.Append (b);

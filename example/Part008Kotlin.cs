@@ -62,7 +62,7 @@ namespace Example
 		public static void JobK2 (string [] input)
 		{
 			string pkg = input.ElementAtOrDefault (0) ?? "com.example.app";
-			var names = input.Skip (1).DefaultIfEmpty ("MainKt").DefaultIfEmpty ().ToList ();
+			var names = input.Skip (1).ToList ();
 			if (input.Length < 2)
 				names = new List<string> { "MainKt", "Strings__JoinKt:StringsKt", "Strings__SplitKt:StringsKt" };
 			string internalPkg = pkg.Replace ('.', '/') + "/";
@@ -223,7 +223,7 @@ namespace Example
 			Console.WriteLine ($"{ta} <: {tb}: {KTypes.IsSubtypeOf (ta, tb)}; {tb} <: {ta}: {KTypes.IsSubtypeOf (tb, ta)}; {tbNullable} :> {ta}: {KTypes.IsSupertypeOf (tbNullable, ta)}; {tbNullable} <: {tb}: {KTypes.IsSubtypeOf (tbNullable, tb)}");
 			var t = Program.FromJava<Kotlin.Reflect.IKTypeParameter> ("kotlin/reflect/jvm/internal/KTypeParameterImpl", "T");
 			factory.SetUpperBounds (t, new List<Kotlin.Reflect.IKType> { ta });
-			var tt = factory.TypeOf ((Kotlin.Reflect.IKClassifier) t, new List<Kotlin.Reflect.KTypeProjection> (), false);
+			var tt = factory.TypeOf (t, new List<Kotlin.Reflect.KTypeProjection> (), false);
 			Console.WriteLine ($"T : {ta}: T <: {tb}: {KTypes.IsSubtypeOf (tt, tb)}; same type asked twice is one object: {ReferenceEquals (Vm.Deref (((Java.Lang.Object) ta).Handle), Vm.Deref (((Java.Lang.Object) factory.TypeOf (ka, new List<Kotlin.Reflect.KTypeProjection> (), false)).Handle))}");
 			ReflectionFactoryImpl.ClearCaches ();
 

@@ -51,6 +51,21 @@ namespace Com.Fasterxml.Jackson.Databind.Jsontype {
 			{
 			}
 		}
+
+		[global::Android.Runtime.Register ("com/fasterxml/jackson/databind/jsontype/PolymorphicTypeValidator$Base", DoNotGenerateAcw=true)]
+		internal partial class BaseInvoker : Base {
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/fasterxml/jackson/databind/jsontype/PolymorphicTypeValidator$Base", typeof (BaseInvoker));
+
+			public BaseInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/fasterxml/jackson/databind/jsontype/PolymorphicTypeValidator", DoNotGenerateAcw=true)]

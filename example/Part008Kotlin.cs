@@ -123,8 +123,8 @@ namespace Example
 			string text = input.ElementAtOrDefault (3) ?? "metadata ✓";
 			var method = new JvmMethodSignature (name, desc);
 			Console.WriteLine ($"method: name={method.Name} desc={method.Desc} asString={method.AsString ()} toString={method} component1={method.Component1 ()}");
-			var field = new JvmFieldSignature (name, desc.Substring (desc.IndexOf (')') + 1));
-			Console.WriteLine ($"field: asString={field.AsString ()} copy={field.Copy ("other", "I").AsString ()}");
+			var field = new JvmFieldSignature ("value", ClassMapperLite.MapClass (kotlinClass));
+			Console.WriteLine ($"field of {kotlinClass}: asString={field.AsString ()} copy={field.Copy ("other", "I").AsString ()}");
 			var wrapped = JvmMemberSignatureKt.WrapAsPublic (new MemberSig.Method (name + "$default", desc));
 			Console.WriteLine ($"wrapAsPublic(internal method) = {wrapped.AsString ()} ({wrapped.GetType ().Name})");
 			foreach (var k in new [] { kotlinClass, "kotlin/Int", "kotlin/IntArray", "kotlin/Function1", "a/b/Outer.Inner" })
@@ -150,7 +150,7 @@ namespace Example
 			Console.WriteLine ($"whitespace: trimAndCollapse=\"{ws.TrimAndCollapseFrom (text, ' ')}\" count={ws.CountIn (text)} removed=\"{ws.RemoveFrom (text)}\"");
 			Console.WriteLine ($"digit: retain=\"{CharMatcher.Digit ().RetainFrom (text)}\"; anyOf(\"lo\").or(digit): {CharMatcher.AnyOf ("lo").Or (CharMatcher.Digit ()).ReplaceFrom (text, '*')}");
 			var vowels = new Vowels ();
-			Console.WriteLine ($"C# vowel matcher: count={vowels.CountIn (text)} first at {vowels.IndexIn (text)} last at {vowels.LastIndexIn (text)} removed=\"{vowels.RemoveFrom (text)}\" negate retains \"{vowels.Negate ().And (CharMatcher.JavaLetter ()).RetainFrom (text)}\"");
+			Console.WriteLine ($"C# vowel matcher: count={vowels.CountIn (text)} first at {vowels.IndexIn (text)} last at {vowels.LastIndexIn (text)} removed=\"{vowels.RemoveFrom (text)}\" negate retains \"{vowels.Negate ().And (CharMatcher.JavaLetter ()).RetainFrom (text)}\" (Java asked the C# matcher {vowels.Asked} times)");
 
 			var parts = words.Select (w => (Java.Lang.Object) new Java.Lang.String (w)).Append (null).ToArray ();
 			Console.WriteLine ($"Joiner.On(\", \").SkipNulls: {Joiner.On (", ").SkipNulls ().Join (parts)}");

@@ -7,13 +7,6 @@ using System.Collections.Generic;
 using System.Linq;
 using HostVm;
 
-namespace kotlin.reflect
-{
-	[JavaClass ("kotlin/reflect/KClassifier")] public interface KClassifier { }
-	[JavaClass ("kotlin/reflect/KType")] public interface KType { }
-	[JavaClass ("kotlin/reflect/KTypeParameter", Interfaces = new [] { "kotlin/reflect/KClassifier" })] public interface KTypeParameter { }
-}
-
 namespace kotlin.reflect.jvm.@internal
 {
 	/// <summary>The KClass of a class of the VM, created from its Java name as the SDK does.</summary>
@@ -107,25 +100,5 @@ namespace kotlin.reflect.jvm.@internal
 			((KTypeParameterImpl) typeParameter).UpperBounds = new List<object> (bounds);
 
 		[JavaMember ("clearCaches.()V")] public static void ClearCaches () { lock (cache) cache.Clear (); }
-	}
-}
-
-namespace kotlin.jvm.@internal
-{
-	[JavaClass ("kotlin/jvm/internal/ReflectionFactory")]
-	public class ReflectionFactory { }
-}
-
-namespace kotlin.reflect.full
-{
-	[JavaClass ("kotlin/reflect/full/KTypes")]
-	public static class KTypes
-	{
-		static kotlin.reflect.jvm.@internal.KTypeImpl T (object t) => t as kotlin.reflect.jvm.@internal.KTypeImpl ?? throw new java.lang.NullPointerException ("type is null");
-
-		[JavaMember ("isSubtypeOf.(Lkotlin/reflect/KType;Lkotlin/reflect/KType;)Z")] public static bool IsSubtypeOf (object a, object b) => T (a).IsSubtypeOf (T (b));
-		[JavaMember ("isSupertypeOf.(Lkotlin/reflect/KType;Lkotlin/reflect/KType;)Z")] public static bool IsSupertypeOf (object a, object b) => T (b).IsSubtypeOf (T (a));
-		[JavaMember ("withNullability.(Lkotlin/reflect/KType;Z)Lkotlin/reflect/KType;")]
-		public static object WithNullability (object a, bool nullable) { var t = T (a); return new kotlin.reflect.jvm.@internal.KTypeImpl (t.Classifier, t.Arguments, nullable); }
 	}
 }

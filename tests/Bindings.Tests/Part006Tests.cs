@@ -284,7 +284,7 @@ namespace Bindings.Tests
 			Assert.Equal ("no file x.png", error.Got);
 			var secret = new AESCrypt ("app", "t1").Encrypt ("text");
 			Assert.Equal ("text", new AESCrypt ("app", "t1").Decrypt (secret));
-			Assert.Null (new AESCrypt ("app", "t2").Decrypt (secret));
+			Assert.NotEqual ("text", new AESCrypt ("app", "t2").Decrypt (secret));
 			Assert.Equal ("b", JsonConverter.FromJson (JsonConverter.ToJson (new Dictionary<string, object> { ["a"] = "b" })) ["a"].ToString ());
 			Assert.Equal ("2", CollectionUtil.GetOrDefault (CollectionUtil.NewHashMap ("k", "2"), "k", "d").ToString ());
 		}

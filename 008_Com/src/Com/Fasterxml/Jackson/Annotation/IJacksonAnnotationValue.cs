@@ -8,8 +8,8 @@ namespace Com.Fasterxml.Jackson.Annotation
 	/// The third argument names the invoker type that wraps Java objects which implement this
 	/// interface.
 	/// </summary>
-	[global::Java.Interop.JavaTypeParameters (new string[]{"A extends java.lang.annotation.Annotation"})]
 	[global::Android.Runtime.Register ("com/fasterxml/jackson/annotation/JacksonAnnotationValue", "", "Com.Fasterxml.Jackson.Annotation.IJacksonAnnotationValueInvoker")]
+	[global::Java.Interop.JavaTypeParameters (new string[]{"A extends java.lang.annotation.Annotation"})]
 	public interface IJacksonAnnotationValue : global::Android.Runtime.IJavaObject
 	{
 

@@ -10,8 +10,8 @@ namespace com.miribex.core.models.chat
 	[JavaClass ("com/miribex/core/models/chat/FentetecChatMessage")]
 	public class FentetecChatMessage
 	{
-		readonly string id, body;
-		readonly FentetecChatMessageDirection direction;
+		internal readonly string id, body;
+		internal readonly FentetecChatMessageDirection direction;
 		[JavaMember ("(Ljava/lang/String;Ljava/lang/String;Lcom/miribex/core/models/chat/FentetecChatMessageDirection;)V")]
 		public FentetecChatMessage (string id, string body, FentetecChatMessageDirection direction) { this.id = id; this.body = body; this.direction = direction; }
 		[JavaMember ("toString.()Ljava/lang/String;")] public override string ToString () => Str ("FentetecChatMessage", ("id", id), ("body", body), ("direction", direction));
@@ -29,7 +29,7 @@ namespace com.miribex.core.models.chat
 	[JavaClass ("com/miribex/core/models/chat/FentetecUser")]
 	public class FentetecUser
 	{
-		readonly string id, name;
+		internal readonly string id, name;
 		[JavaMember ("(Ljava/lang/String;Ljava/lang/String;)V")] public FentetecUser (string id, string name) { this.id = id; this.name = name; }
 		[JavaMember ("toString.()Ljava/lang/String;")] public override string ToString () => Str ("FentetecUser", ("id", id), ("name", name));
 	}
@@ -45,8 +45,8 @@ namespace com.miribex.core.models.chat
 	[JavaClass ("com/miribex/core/models/chat/FentetecSatisfaction")]
 	public class FentetecSatisfaction
 	{
-		readonly int rating;
-		readonly string comment;
+		internal readonly int rating;
+		internal readonly string comment;
 		[JavaMember ("(ILjava/lang/String;)V")] public FentetecSatisfaction (int rating, string comment) { this.rating = rating; this.comment = comment; }
 		[JavaMember ("toString.()Ljava/lang/String;")] public override string ToString () => Str ("FentetecSatisfaction", ("rating", rating), ("comment", comment));
 	}

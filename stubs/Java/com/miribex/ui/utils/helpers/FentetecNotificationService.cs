@@ -58,10 +58,17 @@ namespace com.miribex.ui.utils.helpers
 				new Dictionary<string, string> { ["conversationId"] = conversationId }));
 		}
 
-		/// <summary>A value a chat-core model was built with (those stand-ins keep them unexposed;
-		/// the Kotlin UI reads them through the models' property getters).</summary>
-		static object Value (object model, string field) =>
-			model.GetType ().GetField (field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public)?.GetValue (model);
+		/// <summary>A value a chat-core model was built with (the Kotlin UI reads them through the
+		/// models' property getters, which the binding does not expose).</summary>
+		static object Value (object model, string field) => (model, field) switch {
+			(FentetecChatMessage m, "id") => m.id,
+			(FentetecChatMessage m, "body") => m.body,
+			(FentetecChatMessage m, "direction") => m.direction,
+			(FentetecUser u, "name") => u.name,
+			(FentetecSatisfaction s, "rating") => s.rating,
+			(FentetecSatisfaction s, "comment") => s.comment,
+			_ => null,
+		};
 
 		static void Post (object context, string tag, string conversationId, Notification n) =>
 			NotificationManager.From (context).Notify (tag, java.lang.Object.StringHash (conversationId), n);

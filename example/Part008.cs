@@ -414,6 +414,10 @@ namespace Example
 			// the SDK makes the filter: SimpleBeanPropertyFilter.serializeAllExcept("password")
 			filters.AddFilter ("noSecrets", Program.FromJava<SimpleBeanPropertyFilter> ("com/fasterxml/jackson/databind/ser/impl/SimpleBeanPropertyFilter$SerializeExceptFilter", "password")).SetFailOnUnknownId (false);
 			Console.WriteLine ($"filters: [{string.Join (", ", filters.Ids)}] fail on unknown id: {filters.WillFailOnUnknownId ()}");
+			var nioPath = Com.Fasterxml.Jackson.Databind.Ext.Java7Handlers.Instance ()?.ClassJavaNioFilePath;
+			var optional = Com.Fasterxml.Jackson.Databind.Ext.OptionalHandlerFactory.Instance;
+			Console.WriteLine ($"built-in handlers: Java 7 path class {nioPath?.Name ?? "none"}; optional deserializer for {cls.Name}: {optional.HasDeserializerFor (cls)}, "
+				+ $"java.sql.Timestamp: {optional.HasDeserializerFor (Java.Lang.Class.ForName ("java.sql.Timestamp"))}, {nioPath?.Name}: {nioPath != null && optional.HasDeserializerFor (nioPath)}");
 		}
 	}
 }

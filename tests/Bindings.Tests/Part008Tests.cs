@@ -283,6 +283,12 @@ namespace Bindings.Tests
 			Assert.False (detector.ShouldIntrospectorImplicitConstructors (cls));
 			Assert.True (detector.WithAllowJDKTypeConstructors (true).ShouldIntrospectorImplicitConstructors (cls));
 			Assert.False (new Com.Fasterxml.Jackson.Databind.Ser.Impl.SimpleFilterProvider ().SetFailOnUnknownId (false).WillFailOnUnknownId ());
+			var path = Com.Fasterxml.Jackson.Databind.Ext.Java7Handlers.Instance ().ClassJavaNioFilePath;
+			var optional = Com.Fasterxml.Jackson.Databind.Ext.OptionalHandlerFactory.Instance;
+			Assert.Equal ("java.nio.file.Path", path.Name);
+			Assert.True (optional.HasDeserializerFor (path));
+			Assert.True (optional.HasDeserializerFor (Java.Lang.Class.ForName ("java.sql.Timestamp")));
+			Assert.False (optional.HasDeserializerFor (cls));
 		}
 
 		[Fact]

@@ -4,6 +4,7 @@ using System;
 using System.Linq;
 using Android.Runtime;
 using HostVm;
+using Java.Interop;
 using Org.Slf4j;
 using Org.Slf4j.Event;
 using Org.Slf4j.Spi;
@@ -43,6 +44,21 @@ namespace Example
 			Console.WriteLine ($"logger {logger.Name}: debug enabled={logger.IsDebugEnabled}");
 			logger.Info (input.ElementAtOrDefault (1) ?? "hello");
 			Console.WriteLine ("same logger again: " + ReferenceEquals (logger, binder.LoggerFactory.GetLogger (logger.Name)));
+			// 008's binders and the location-aware form of the same logger.
+			var markers = Program.FromJava<IMarkerFactoryBinder> ("org/slf4j/helpers/BasicMarkerFactoryBinder");
+			var located = logger.JavaCast<ILocationAwareLogger> ();
+			located.Log (markers.MarkerFactory.GetMarker ("AUDIT"), "Example.Part012", 30, (input.ElementAtOrDefault (1) ?? "hello") + " by {}", new Java.Lang.Object [] { "user-1" }, null);
+			var events = JavaList<ILoggingEvent>.FromJniHandle (Vm.NewLocalRef (Vm.Call (Program.JavaSide (binder.LoggerFactory), "getEvents.()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef);
+			Console.WriteLine ($"marker factory {markers.MarkerFactoryClassStr}; logged: {string.Join ("; ", events.Select (e => $"{e.Level} {e.Message} marker={e.Marker?.Name ?? "none"} args={string.Join (",", e.GetArgumentArray ().Select (a => a.ToString ()))}"))}");
+			var mdc = Program.FromJava<IMDCAdapter> ("org/slf4j/helpers/BasicMDCAdapter");
+			mdc.Put ("logger", logger.Name);
+			mdc.Put ("step", "2");
+			mdc.Remove ("step");
+			var saved = mdc.CopyOfContextMap;
+			mdc.Clear ();
+			Console.WriteLine ($"MDC: logger={saved ["logger"]} keys={saved.Count}; after clear: {mdc.Get ("logger") ?? "null"}");
+			mdc.SetContextMap (saved);
+			Console.WriteLine ($"MDC restored: logger={mdc.Get ("logger")}");
 		}
 
 		/// <summary>012-3: message: the events a logger recorded, read back through ILoggingEvent.</summary>

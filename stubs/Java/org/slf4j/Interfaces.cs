@@ -20,6 +20,15 @@ namespace org.slf4j.spi
 {
 	[JavaClass ("org/slf4j/spi/LoggerFactoryBinder")]
 	public interface LoggerFactoryBinder { }
+
+	[JavaClass ("org/slf4j/spi/MarkerFactoryBinder")]
+	public interface MarkerFactoryBinder { }
+
+	[JavaClass ("org/slf4j/spi/MDCAdapter")]
+	public interface MDCAdapter { }
+
+	[JavaClass ("org/slf4j/spi/LocationAwareLogger", Interfaces = new [] { "org/slf4j/Logger" })]
+	public interface LocationAwareLogger { }
 }
 
 namespace org.slf4j.@event

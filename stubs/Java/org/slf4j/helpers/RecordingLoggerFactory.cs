@@ -30,7 +30,7 @@ namespace org.slf4j.helpers
 	}
 
 	[JavaClass ("org/slf4j/helpers/RecordingLogger")]
-	public class RecordingLogger : Logger
+	public class RecordingLogger : Logger, spi.LocationAwareLogger
 	{
 		readonly string name;
 		readonly RecordingLoggerFactory factory;
@@ -48,6 +48,12 @@ namespace org.slf4j.helpers
 		/// <summary>Logs with a marker and arguments ("{}" in the message is replaced by each argument in turn).</summary>
 		[JavaMember ("info.(Lorg/slf4j/Marker;Ljava/lang/String;[Ljava/lang/Object;)V")]
 		public void Info (object marker, string msg, object [] args) => Log ("INFO", marker, msg, args, null);
+
+		/// <summary>The location-aware form: the level as its int value, the caller's class name
+		/// (not kept), message, arguments and throwable as given.</summary>
+		[JavaMember ("log.(Lorg/slf4j/Marker;Ljava/lang/String;ILjava/lang/String;[Ljava/lang/Object;Ljava/lang/Throwable;)V")]
+		public void Log (object marker, string fqcn, int level, string msg, object [] args, java.lang.Throwable t)
+			=> Log (level switch { 0 => "TRACE", 10 => "DEBUG", 20 => "INFO", 30 => "WARN", 40 => "ERROR", _ => throw new java.lang.IllegalStateException ("Level number " + level + " is not recognized.") }, marker, msg, args, t);
 
 		void Log (string level, object marker, string msg, object [] args, java.lang.Throwable t)
 			=> factory.Events.Add (new RecordedLoggingEvent (@event.Level.ValueOf (level), name, marker, msg, args ?? Array.Empty<object> (), t));

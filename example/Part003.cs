@@ -262,7 +262,7 @@ namespace Example
 			Vm.CallStatic (manifest, put, "io.branch.sdk.BranchKey", Arg (input, 0, "key_live_example"));
 			Vm.CallStatic (manifest, put, "io.branch.sdk.UriSchemes", Arg (input, 1, "myapp"));
 			IntegrationValidator.Validate (context);
-			Console.WriteLine ("IntegrationValidator:\n" + Vm.CallStatic ("android/util/Log", "logcat.(Ljava/lang/String;)Ljava/lang/String;", "BranchSDK_Doctor"));
+			Console.WriteLine ("IntegrationValidator:\n" + Vm.CallStatic ("android/util/Log", "logcat.(Ljava/lang/String;)Ljava/lang/String;", "IntegrationValidator"));
 			var activity = NewActivity ();
 			string url = Content ("route/1", "Routed").GetShortUrl (context, new LinkProperties ().AddControlParameter ("$deeplink_path", Arg (input, 3, "products/7")));
 			Vm.CallStatic (Server, "click.(Ljava/lang/String;)V", url);   // the user taps the link, the app opens
@@ -270,7 +270,7 @@ namespace Example
 			Branch.Instance.ReInitSession (activity, (Branch.IBranchReferralInitListener) null);
 #pragma warning restore CS0618
 			DeepLinkRoutingValidator.Validate (new Java.Lang.Ref.WeakReference (activity));
-			Console.WriteLine ("DeepLinkRoutingValidator:\n" + Vm.CallStatic ("android/util/Log", "logcat.(Ljava/lang/String;)Ljava/lang/String;", "BranchSDK_Doctor"));
+			Console.WriteLine ("DeepLinkRoutingValidator:\n" + Vm.CallStatic ("android/util/Log", "logcat.(Ljava/lang/String;)Ljava/lang/String;", "IntegrationValidator"));
 			Console.WriteLine ($"BranchUtil: key={BranchUtil.ReadBranchKey (context)} testMode={BranchUtil.IsTestModeEnabled} 48dp={BranchUtil.DpToPx (context, 48)}px schemes={BranchUtil.GetDeepLinkSchemes (context)}");
 			var reader = new BranchUtil.JsonReader (new JSONObject (Arg (input, 2, "{\"name\":\"Ada\",\"age\":36,\"vip\":true}")));
 			var keys = new List<string> ();

@@ -97,7 +97,7 @@ namespace Bindings.Tests
 			var links = new Links ();
 			Content ("t3/b", "B").GenerateShortUrl (context, new LinkProperties ().SetAlias ("t3-alias"), links);
 			Assert.Null (links.Url);
-			Assert.Equal (-105, links.Error.ErrorCode);
+			Assert.Equal (-1, links.Error.ErrorCode);
 			Assert.Null (Content ("t3/b", "B").GetShortUrl (context, new LinkProperties ().SetAlias ("t3-alias")));
 		}
 
@@ -186,7 +186,7 @@ namespace Bindings.Tests
 			Vm.CallStatic (Server, "addCredits.(Ljava/lang/String;I)V", "t8", 5);
 			Branch.Instance.RedeemRewards ("t8", 3, s);
 			Branch.Instance.RedeemRewards ("t8", 3, s);
-			Assert.Equal (new [] { "rewards True ", "rewards False -107" }, s.Calls.Skip (3));
+			Assert.Equal (new [] { "rewards True ", "rewards False -2" }, s.Calls.Skip (3));
 		}
 
 		[Fact]
@@ -216,7 +216,7 @@ namespace Bindings.Tests
 			var context = Android.App.Application.Context;
 			Vm.CallStatic ("android/content/pm/ApplicationInfo", "putMetaData.(Ljava/lang/String;Ljava/lang/String;)V", "io.branch.sdk.BranchKey", "not-a-key");
 			IntegrationValidator.Validate (context);
-			string log = (string) Vm.CallStatic ("android/util/Log", "logcat.(Ljava/lang/String;)Ljava/lang/String;", "BranchSDK_Doctor");
+			string log = (string) Vm.CallStatic ("android/util/Log", "logcat.(Ljava/lang/String;)Ljava/lang/String;", "IntegrationValidator");
 			Assert.Contains ("2. Branch key: Failed ('not-a-key' is not a Branch key)", log);
 			Assert.Equal ("not-a-key", BranchUtil.ReadBranchKey (context));
 			Assert.Equal (30, BranchUtil.DpToPx (context, 15));

@@ -180,7 +180,7 @@ namespace Bindings.Tests
 			var indenter = new DefaultIndenter ().WithIndent ("\t").WithLinefeed ("\r\n");
 			Assert.Equal (("\t", "\r\n", false), (indenter.Indent, indenter.Eol, indenter.IsInline));
 			var e = Assert.Throws<Java.Lang.IllegalStateException> (() => view.CreateInstance ());
-			Assert.Contains ("does not override", e.Message);
+			Assert.Contains ("must be overridden", e.Message);
 		}
 
 		class Feature : Java.Lang.Object, IJacksonFeature

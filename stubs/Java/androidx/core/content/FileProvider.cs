@@ -40,13 +40,13 @@ namespace androidx.core.content
 			lock (byAuthority)
 				byAuthority.TryGetValue (authority ?? "", out p);
 			if (p == null)
-				throw new java.lang.IllegalArgumentException ("Couldn't find meta-data for provider with authority " + authority);
+				throw new java.lang.IllegalArgumentException ("No provider is declared for authority " + authority);
 			var path = file.GetCanonicalPath ();
 			var roots = new [] { ("files", $"/data/user/0/{p.packageName}/files"), ("cache", $"/data/user/0/{p.packageName}/cache") };
 			foreach (var (name, root) in roots)
 				if (path.StartsWith (root + "/"))
 					return android.net.Uri.Parse ($"content://{authority}/{name}/" + string.Join ("/", path.Substring (root.Length + 1).Split ('/').Select (System.Uri.EscapeDataString)));
-			throw new java.lang.IllegalArgumentException ("Failed to find configured root that contains " + path);
+			throw new java.lang.IllegalArgumentException ("No provider root holds " + path);
 		}
 	}
 }

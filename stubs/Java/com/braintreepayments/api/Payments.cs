@@ -63,7 +63,7 @@ namespace com.braintreepayments.api
 				return;
 			}
 			if (!agreement && request.GetAmount () == null) {
-				fragment.PostCallback (new BraintreeException ("An amount must be specified for the Single Payment flow."));
+				fragment.PostCallback (new BraintreeException ("A one-time payment needs an amount."));
 				return;
 			}
 			string flow = agreement ? "billing-agreement" : "single-payment";
@@ -154,7 +154,7 @@ namespace com.braintreepayments.api
 				return;
 			}
 			if (request.GetPaymentType () == null || request.GetAmount () == null) {
-				fragment.PostCallback (new BraintreeException ("LocalPaymentRequest is invalid, paymentType and amount are required."));
+				fragment.PostCallback (new BraintreeException ("A local payment needs a payment type and an amount."));
 				return;
 			}
 			fragment.SendAnalyticsEvent ($"{request.GetPaymentType ()}.local-payment.start-payment.selected");

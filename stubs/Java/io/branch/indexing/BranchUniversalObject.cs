@@ -165,7 +165,7 @@ namespace io.branch.indexing
 				Listeners.LinkCreated (callback, url, null);
 			else
 				Listeners.LinkCreated (callback, defaultToLongUrl ? LinkData.LongUrl (data) : null,
-					new BranchError ("Trouble creating a URL with that alias. If you want to reuse the alias, make sure to submit the same properties for all arguments and that the user is the same owner.", BranchError.ERR_BRANCH_DUPLICATE_URL));
+					new BranchError ("That alias already names a link with other data.", BranchError.ERR_ALIAS_TAKEN));
 		}
 
 		// ---- sharing ----
@@ -200,7 +200,7 @@ namespace io.branch.indexing
 		{
 			BranchError error = null;
 			if (string.IsNullOrEmpty (canonicalIdentifier) && string.IsNullOrEmpty (title))
-				error = new BranchError ("Trouble registering view: the content has neither a canonical identifier nor a title.", BranchError.ERR_BRANCH_INVALID_REQUEST);
+				error = new BranchError ("The view cannot be registered: the content has neither an identifier nor a title.", BranchError.ERR_INVALID_REQUEST);
 			else
 				BranchServer.Record ("VIEW", new JSONObject ().Put ("content_items", new JSONArray ().Put (ConvertToJson ())));
 			if (callback != null)

@@ -114,7 +114,7 @@ namespace io.branch.referral
 		public void GetLastAttributedTouchData (object callback)
 		{
 			if (lastAttributedTouch == null)
-				Vm.Call (callback, "onDataFetched.(Lorg/json/JSONObject;Lio/branch/referral/BranchError;)V", null, new BranchError ("No attributed touch: this user came through no link.", BranchError.ERR_BRANCH_INVALID_REQUEST));
+				Vm.Call (callback, "onDataFetched.(Lorg/json/JSONObject;Lio/branch/referral/BranchError;)V", null, new BranchError ("No attributed touch: this user came through no link.", BranchError.ERR_INVALID_REQUEST));
 			else
 				Vm.Call (callback, "onDataFetched.(Lorg/json/JSONObject;Lio/branch/referral/BranchError;)V",
 					new JSONObject ().Put ("last_attributed_touch_data", new JSONObject (lastAttributedTouch.ToString ())).Put ("attribution_window", 30), null);
@@ -124,7 +124,7 @@ namespace io.branch.referral
 		public void GetCrossPlatformIds (object callback)
 		{
 			if (identity == null) {
-				Vm.Call (callback, "onDataFetched.(Lio/branch/referral/util/BranchCPID;Lio/branch/referral/BranchError;)V", null, new BranchError ("No identity set for this user.", BranchError.ERR_BRANCH_INVALID_REQUEST));
+				Vm.Call (callback, "onDataFetched.(Lio/branch/referral/util/BranchCPID;Lio/branch/referral/BranchError;)V", null, new BranchError ("No identity set for this user.", BranchError.ERR_INVALID_REQUEST));
 				return;
 			}
 			var id = Convert.ToHexString (SHA256.HashData (Encoding.UTF8.GetBytes (identity))).ToLowerInvariant ().Substring (0, 16);
@@ -141,7 +141,7 @@ namespace io.branch.referral
 		public void RedeemRewards (string bucket, int count, object callback)
 		{
 			bool done = BranchServer.Redeem (bucket ?? "default", count);
-			var error = done ? null : new BranchError ("Trouble redeeming rewards: " + count + " credits asked, " + BranchServer.Credits (bucket ?? "default") + " in bucket " + (bucket ?? "default") + ".", BranchError.ERR_BRANCH_REDEEM_REWARD);
+			var error = done ? null : new BranchError ("Not enough credits: " + count + " credits asked, " + BranchServer.Credits (bucket ?? "default") + " in bucket " + (bucket ?? "default") + ".", BranchError.ERR_NOT_ENOUGH_CREDITS);
 			if (callback != null)
 				Vm.Call (callback, "onStateChanged.(ZLio/branch/referral/BranchError;)V", done, error);
 		}

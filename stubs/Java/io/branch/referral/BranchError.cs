@@ -7,10 +7,10 @@ namespace io.branch.referral
 	[JavaClass ("io/branch/referral/BranchError")]
 	public class BranchError
 	{
-		public const int ERR_BRANCH_DUPLICATE_URL = -105;
-		public const int ERR_BRANCH_REDEEM_REWARD = -107;
-		public const int ERR_BRANCH_INVALID_REQUEST = -116;
-		public const int ERR_BRANCH_NO_SHARE_OPTION = -110;
+		public const int ERR_ALIAS_TAKEN = -1;
+		public const int ERR_NOT_ENOUGH_CREDITS = -2;
+		public const int ERR_INVALID_REQUEST = -3;
+		public const int ERR_NO_SHARE_OPTION = -4;
 
 		readonly string message;
 		readonly int code;

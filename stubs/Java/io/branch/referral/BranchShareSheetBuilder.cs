@@ -69,7 +69,7 @@ namespace io.branch.referral
 				string url = LinkBuilder.GetShortUrl () ?? defaultUrl;
 				if (url == null) {
 					Notify ("onLinkShareResponse.(Ljava/lang/String;Ljava/lang/String;Lio/branch/referral/BranchError;)V", null, channel,
-						new BranchError ("Trouble creating a URL with that alias. If you want to reuse the alias, make sure to submit the same properties for all arguments and that the user is the same owner.", BranchError.ERR_BRANCH_DUPLICATE_URL));
+						new BranchError ("That alias already names a link with other data.", BranchError.ERR_ALIAS_TAKEN));
 				} else {
 					Device.Send (option.AppName, title, (body.Length > 0 ? body + "\n" : "") + url);
 					Notify ("onLinkShareResponse.(Ljava/lang/String;Ljava/lang/String;Lio/branch/referral/BranchError;)V", url, channel, null);

@@ -56,7 +56,7 @@ namespace io.branch.referral
 				Listeners.LinkCreated (callback, url, null);
 			else
 				Listeners.LinkCreated (callback, defaultToLongUrl ? LinkData.LongUrl (data) : null,
-					new BranchError ("Trouble creating a URL with that alias. If you want to reuse the alias, make sure to submit the same properties for all arguments and that the user is the same owner.", BranchError.ERR_BRANCH_DUPLICATE_URL));
+					new BranchError ("That alias already names a link with other data.", BranchError.ERR_ALIAS_TAKEN));
 		}
 	}
 }

@@ -38,18 +38,18 @@ namespace io.branch.referral
 		{
 			const string error = "onBranchViewError.(ILjava/lang/String;Ljava/lang/String;)V";
 			if (!IsValid (view)) {
-				Tell (callback, error, BRANCH_VIEW_ERR_INVALID_VIEW, "Unable to create a Branch view due to invalid branch view data", action);
+				Tell (callback, error, BRANCH_VIEW_ERR_INVALID_VIEW, "The branch view is not shown: its data is not valid", action);
 				return false;
 			}
 			if (showing != null) {
-				Tell (callback, error, BRANCH_VIEW_ERR_ALREADY_SHOWING, "Unable to create this Branch view. Another Branch view is already showing", action);
+				Tell (callback, error, BRANCH_VIEW_ERR_ALREADY_SHOWING, "The branch view is not shown: another one is showing", action);
 				return false;
 			}
 			string id = view.OptString ("id");
 			int limit = view.Has ("num_of_use") ? view.OptInt ("num_of_use") : -1;
 			usage.TryGetValue (id, out int used);
 			if (limit >= 0 && used >= limit) {
-				Tell (callback, error, BRANCH_VIEW_ERR_REACHED_LIMIT, "Unable to create this Branch view. Reached the maximum usage limit", action);
+				Tell (callback, error, BRANCH_VIEW_ERR_REACHED_LIMIT, "The branch view is not shown: it was used as often as allowed", action);
 				return false;
 			}
 			usage [id] = used + 1;

@@ -200,7 +200,7 @@ namespace org.objectweb.asm
 		public Label () { }
 
 		[JavaMember ("getOffset.()I")]
-		public int GetOffset () => bytecodeOffset >= 0 ? bytecodeOffset : throw new java.lang.IllegalStateException ("Label offset position has not been resolved yet");
+		public int GetOffset () => bytecodeOffset >= 0 ? bytecodeOffset : throw new java.lang.IllegalStateException ("The label has no offset yet");
 
 		public override string ToString () => "L" + bytecodeOffset;
 	}

@@ -18,7 +18,7 @@ namespace com.braintreepayments.api.models
 		{
 			var m = Regex.Match (authorization ?? "", "^(development|sandbox|production)_([a-zA-Z0-9]+)_([a-zA-Z0-9_]+)$");
 			if (!m.Success)
-				throw new InvalidArgumentException ("Tokenization Key or client token was invalid.");
+				throw new InvalidArgumentException ("The authorization is neither a tokenization key nor a client token.");
 			return new TokenizationKey (authorization, m.Groups [1].Value, m.Groups [3].Value);
 		}
 

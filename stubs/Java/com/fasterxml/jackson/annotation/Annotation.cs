@@ -95,7 +95,7 @@ namespace com.fasterxml.jackson.annotation
 			if (_items.TryGetValue (id, out var old)) {
 				if (ReferenceEquals (old, ob) || Equals (old, ob))
 					return;
-				throw new java.lang.IllegalStateException ("Already had POJO for id (" + Vm.ClassOf (id.key).Name.Replace ('/', '.') + ") [" + id + "]");
+				throw new java.lang.IllegalStateException ("An object is already bound to id (" + Vm.ClassOf (id.key).Name.Replace ('/', '.') + ") [" + id + "]");
 			}
 			_items [id] = ob;
 		}

@@ -108,7 +108,7 @@ namespace com.fasterxml.jackson.databind.jsontype
 		public Builder DenyForExactBaseType (JClass baseTypeToDeny)
 		{
 			if (baseTypeToDeny.Name == "java/lang/Object")
-				throw new java.lang.IllegalArgumentException ("Cannot include `java.lang.Object` in `denyForExactBaseType(...)`");
+				throw new java.lang.IllegalArgumentException ("java.lang.Object cannot be denied as an exact base type");
 			(_invalidBaseTypes ??= new HashSet<object> ()).Add (baseTypeToDeny);
 			return this;
 		}

@@ -92,6 +92,6 @@ namespace com.pubnub.api.vendor
 		/// <summary>The SDK's crypto error (code 0 encrypting or decrypting) around the cause.</summary>
 		[JavaMember ("newCryptoError.(ILjava/lang/Exception;)Lcom/pubnub/api/PubNubException;")]
 		public static PubNubException NewCryptoError (int code, java.lang.Exception exception) =>
-			new PubNubException (exception?.ToString (), new PubNubError (code, "Error while encrypting/decrypting message. Please contact support with error details."), null, 0, null);
+			new PubNubException (exception?.ToString (), new PubNubError (code, "The message could not be encrypted or decrypted with this key."), null, 0, null);
 	}
 }

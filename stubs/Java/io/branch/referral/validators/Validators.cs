@@ -1,5 +1,5 @@
 // Stand-in for the bound Java library (Branch deep-link SDK), on the class path of the in-process Java VM.
-// The validators log their findings (android.util.Log, tag "BranchSDK_Doctor").
+// The validators log their findings (android.util.Log, tag "IntegrationValidator").
 using System.Collections.Generic;
 using HostVm;
 using org.json;
@@ -9,7 +9,7 @@ namespace io.branch.referral.validators
 	[JavaClass ("io/branch/referral/validators/IntegrationValidator")]
 	public class IntegrationValidator
 	{
-		public const string Tag = "BranchSDK_Doctor";
+		public const string Tag = "IntegrationValidator";
 
 		[JavaMember ("validate.(Landroid/content/Context;)V")]
 		public static void Validate (object context)

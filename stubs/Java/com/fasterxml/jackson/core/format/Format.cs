@@ -64,7 +64,7 @@ namespace com.fasterxml.jackson.core.format
 		public sbyte NextByte ()
 		{
 			if (_ptr >= _bufferedEnd)
-				throw new java.io.EOFException ("Failed auto-detect: could not read more than " + (_ptr - _bufferedStart) + " bytes (max buffer size: " + _buffer.Length + ")");
+				throw new java.io.EOFException ("Format detection ran out of input after " + (_ptr - _bufferedStart) + " bytes (max buffer size: " + _buffer.Length + ")");
 			return (sbyte) _buffer [_ptr++];
 		}
 

@@ -84,7 +84,7 @@ namespace com.fasterxml.jackson.core.util
 		{
 			var cls = Vm.ClassOf (self);
 			if (cls.Name != "com/fasterxml/jackson/core/util/DefaultPrettyPrinter")
-				throw new java.lang.IllegalStateException ("Failed `createInstance()`: " + cls.Name.Replace ('/', '.') + " does not override method; it has to");
+				throw new java.lang.IllegalStateException ("createInstance(): " + cls.Name.Replace ('/', '.') + " must be overridden by the subclass");
 			return new DefaultPrettyPrinter ((DefaultPrettyPrinter) self);
 		}
 

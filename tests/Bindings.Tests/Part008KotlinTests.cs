@@ -71,6 +71,7 @@ namespace Bindings.Tests
 			Assert.Equal ("x:J", new JvmFieldSignature ("y", "J").Copy ("x", "J").AsString ());
 			Assert.Equal ("[J", ClassMapperLite.MapClass ("kotlin/LongArray"));
 			Assert.Equal ("La/B$C;", ClassMapperLite.MapClass ("a/B.C"));
+			Assert.Equal ("Ljava/lang/annotation/Annotation;", ClassMapperLite.MapClass ("kotlin/Annotation"));
 			var data = Enumerable.Range (0, 300).Select (i => (byte) i).ToArray ();
 			var strings = BitEncoding.EncodeBytes (data);
 			Assert.Equal ('\0', strings [0] [0]);

@@ -26,7 +26,7 @@ namespace com.squareup.moshi.kotlinx.metadata.jvm
 		{
 			this.kind = kind == null ? 1 : (int) kind;
 			this.metadataVersion = metadataVersion ?? new int [0];
-			this.bytecodeVersion = bytecodeVersion ?? COMPATIBLE_BYTECODE_VERSION;
+			this.bytecodeVersion = bytecodeVersion ?? new int [0];
 			this.data1 = data1 ?? new string [0];
 			this.data2 = data2 ?? new string [0];
 			this.extraString = extraString ?? "";

@@ -24,13 +24,13 @@ namespace com.squareup.moshi.kotlinx.metadata.@internal.metadata.jvm.deserializa
 			m ["kotlin/Unit"] = "V";
 			m ["kotlin/Any"] = "Ljava/lang/Object;";
 			m ["kotlin/Nothing"] = "Ljava/lang/Void;";
-			m ["kotlin/Array"] = "[Ljava/lang/Object;";
-			foreach (var s in new [] { "String", "CharSequence", "Throwable", "Cloneable", "Number", "Comparable", "Enum", "Annotation" })
+			foreach (var s in new [] { "String", "CharSequence", "Throwable", "Cloneable", "Number", "Comparable", "Enum" })
 				m ["kotlin/" + s] = "Ljava/lang/" + s + ";";
 			foreach (var s in new [] { "Iterator", "Collection", "List", "Set", "Map", "ListIterator" }) {
 				m ["kotlin/collections/" + s] = "Ljava/util/" + s + ";";
 				m ["kotlin/collections/Mutable" + s] = "Ljava/util/" + s + ";";
 			}
+			m ["kotlin/Annotation"] = "Ljava/lang/annotation/Annotation;";
 			m ["kotlin/collections/Iterable"] = m ["kotlin/collections/MutableIterable"] = "Ljava/lang/Iterable;";
 			m ["kotlin/collections/Map.Entry"] = m ["kotlin/collections/MutableMap.MutableEntry"] = "Ljava/util/Map$Entry;";
 			for (int n = 0; n <= 22; n++) {

@@ -210,22 +210,21 @@ namespace Example
 			string url = Content ("invite/" + user, "Invite from " + user).GetShortUrl (context, new LinkProperties ().SetChannel (channel).SetFeature ("referral").AddControlParameter ("$deeplink_path", "invite/" + user));
 			Branch.RegisterPlugin ("Xamarin", "1.0");
 			var branch = Branch.Instance;
-			var java = Program.JavaSide (branch);
 			Vm.CallStatic (Server, "click.(Ljava/lang/String;)V", url);   // the user taps the link
 #pragma warning disable CS0618
 			Console.WriteLine ("ReInitSession = " + branch.ReInitSession (activity, new InitListener ()));
 			Vm.CallStatic (Server, "click.(Ljava/lang/String;)V", url);
 			branch.ReInitSession (activity, new UniversalInitListener ());
-			Vm.Call (java, "getLastAttributedTouchData.(Lio/branch/referral/ServerRequestGetLATD$BranchLastAttributedTouchDataListener;)V", Program.JavaSide (new LatdListener ()));
-			Vm.Call (java, "setIdentity.(Ljava/lang/String;)V", user);
-			Vm.Call (java, "getCrossPlatformIds.(Lio/branch/referral/ServerRequestGetCPID$BranchCrossPlatformIdListener;)V", Program.JavaSide (new CpidListener ()));
+			branch.GetLastAttributedTouchData (new LatdListener ());
+			branch.SetIdentity (user);
+			branch.GetCrossPlatformIds (new CpidListener ());
 			Vm.CallStatic (Server, "addCredits.(Ljava/lang/String;I)V", channel, credits);   // referrals the service counted
 			branch.RedeemRewards (channel, redeem, new RewardsListener ());
 			branch.RedeemRewards (channel, redeem, new RewardsListener ());
 			Console.WriteLine ($"credits left in {channel}: " + Vm.CallStatic (Server, "credits.(Ljava/lang/String;)I", channel));
 			branch.ResetUserSession ();
-			Vm.Call (java, "getLastAttributedTouchData.(Lio/branch/referral/ServerRequestGetLATD$BranchLastAttributedTouchDataListener;)V", Program.JavaSide (new LatdListener ()));
-			Vm.CallStatic ("io/branch/referral/Branch", "expectDelayedSessionInitialization.(Z)V", true);
+			branch.GetLastAttributedTouchData (new LatdListener ());
+			Branch.ExpectDelayedSessionInitialization (true);
 			Console.WriteLine ("delayed ReInitSession = " + branch.ReInitSession (activity, new InitListener ()) + " (listener waits)");
 #pragma warning restore CS0618
 			branch.RemoveSessionInitializationDelay ();

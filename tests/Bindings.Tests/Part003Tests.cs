@@ -181,7 +181,7 @@ namespace Bindings.Tests
 #pragma warning restore CS0618
 			Assert.Contains ("\"~channel\":\"t8-sms\"", s.Calls [0]);
 			Assert.Equal ("universal Invite t8-sms", s.Calls [1]);
-			Vm.Call (Host.JavaSide (Branch.Instance), "getLastAttributedTouchData.(Lio/branch/referral/ServerRequestGetLATD$BranchLastAttributedTouchDataListener;)V", Host.JavaSide (s));
+			Branch.Instance.GetLastAttributedTouchData (s);
 			Assert.Contains ("\"~referring_link\":\"" + url + "\"", s.Calls [2]);
 			Vm.CallStatic (Server, "addCredits.(Ljava/lang/String;I)V", "t8", 5);
 			Branch.Instance.RedeemRewards ("t8", 3, s);

@@ -30,6 +30,8 @@ namespace IO.Branch.Referral {
 		{
 		}
 
+		static Delegate? cb_getCrossPlatformIds_Lio_branch_referral_ServerRequestGetCPID_BranchCrossPlatformIdListener_;
+		static Delegate? cb_getLastAttributedTouchData_Lio_branch_referral_ServerRequestGetLATD_BranchLastAttributedTouchDataListener_;
 		static Delegate? cb_onBranchViewAccepted_Ljava_lang_String_Ljava_lang_String_;
 		static Delegate? cb_onBranchViewCancelled_Ljava_lang_String_Ljava_lang_String_;
 		static Delegate? cb_onBranchViewError_ILjava_lang_String_Ljava_lang_String_;
@@ -46,6 +48,7 @@ namespace IO.Branch.Referral {
 		static Delegate? cb_resetUserSession;
 		static Delegate? cb_sendCommerceEvent_Lio_branch_referral_util_CommerceEvent_;
 		static Delegate? cb_sendCommerceEvent_Lio_branch_referral_util_CommerceEvent_Lorg_json_JSONObject_Lio_branch_referral_BranchViewHandler_IBranchViewEvents_;
+		static Delegate? cb_setIdentity_Ljava_lang_String_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.branch.referral']/class[@name='Branch']/method[@name='getInstance' and count(parameter)=0]"
 		public static unsafe global::IO.Branch.Referral.Branch? Instance {
@@ -57,6 +60,77 @@ namespace IO.Branch.Referral {
 					return global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.Branch> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='io.branch.referral']/class[@name='Branch']/method[@name='expectDelayedSessionInitialization' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[global::Android.Runtime.Register ("expectDelayedSessionInitialization", "(Z)V", "")]
+		public static unsafe void ExpectDelayedSessionInitialization (bool expectDelayedInit)
+		{
+			const global::System.String __id = "expectDelayedSessionInitialization.(Z)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (expectDelayedInit);
+				_members.StaticMethods.InvokeVoidMethod (__id, __args);
+			} finally {
+			}
+		}
+
+#pragma warning disable 0169
+		static Delegate GetGetCrossPlatformIds_Lio_branch_referral_ServerRequestGetCPID_BranchCrossPlatformIdListener_Handler ()
+		{
+			if (cb_getCrossPlatformIds_Lio_branch_referral_ServerRequestGetCPID_BranchCrossPlatformIdListener_ == null)
+				cb_getCrossPlatformIds_Lio_branch_referral_ServerRequestGetCPID_BranchCrossPlatformIdListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_GetCrossPlatformIds_Lio_branch_referral_ServerRequestGetCPID_BranchCrossPlatformIdListener_);
+			return cb_getCrossPlatformIds_Lio_branch_referral_ServerRequestGetCPID_BranchCrossPlatformIdListener_;
+		}
+
+		static void n_GetCrossPlatformIds_Lio_branch_referral_ServerRequestGetCPID_BranchCrossPlatformIdListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native__callback)
+		{
+			global::IO.Branch.Referral.Branch __this = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.Branch> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::IO.Branch.Referral.ServerRequestGetCPID.IBranchCrossPlatformIdListener? _callback = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.ServerRequestGetCPID.IBranchCrossPlatformIdListener> (native__callback, JniHandleOwnership.DoNotTransfer);
+			__this.GetCrossPlatformIds (_callback!);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='io.branch.referral']/class[@name='Branch']/method[@name='getCrossPlatformIds' and count(parameter)=1 and parameter[1][@type='io.branch.referral.ServerRequestGetCPID.BranchCrossPlatformIdListener']]"
+		[global::Android.Runtime.Register ("getCrossPlatformIds", "(Lio/branch/referral/ServerRequestGetCPID$BranchCrossPlatformIdListener;)V", "GetGetCrossPlatformIds_Lio_branch_referral_ServerRequestGetCPID_BranchCrossPlatformIdListener_Handler")]
+		public virtual unsafe void GetCrossPlatformIds (global::IO.Branch.Referral.ServerRequestGetCPID.IBranchCrossPlatformIdListener? callback)
+		{
+			const global::System.String __id = "getCrossPlatformIds.(Lio/branch/referral/ServerRequestGetCPID$BranchCrossPlatformIdListener;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((callback == null) ? IntPtr.Zero : ((global::Java.Lang.Object) callback).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+			}
+		}
+
+#pragma warning disable 0169
+		static Delegate GetGetLastAttributedTouchData_Lio_branch_referral_ServerRequestGetLATD_BranchLastAttributedTouchDataListener_Handler ()
+		{
+			if (cb_getLastAttributedTouchData_Lio_branch_referral_ServerRequestGetLATD_BranchLastAttributedTouchDataListener_ == null)
+				cb_getLastAttributedTouchData_Lio_branch_referral_ServerRequestGetLATD_BranchLastAttributedTouchDataListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_GetLastAttributedTouchData_Lio_branch_referral_ServerRequestGetLATD_BranchLastAttributedTouchDataListener_);
+			return cb_getLastAttributedTouchData_Lio_branch_referral_ServerRequestGetLATD_BranchLastAttributedTouchDataListener_;
+		}
+
+		static void n_GetLastAttributedTouchData_Lio_branch_referral_ServerRequestGetLATD_BranchLastAttributedTouchDataListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native__callback)
+		{
+			global::IO.Branch.Referral.Branch __this = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.Branch> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::IO.Branch.Referral.ServerRequestGetLATD.IBranchLastAttributedTouchDataListener? _callback = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.ServerRequestGetLATD.IBranchLastAttributedTouchDataListener> (native__callback, JniHandleOwnership.DoNotTransfer);
+			__this.GetLastAttributedTouchData (_callback!);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='io.branch.referral']/class[@name='Branch']/method[@name='getLastAttributedTouchData' and count(parameter)=1 and parameter[1][@type='io.branch.referral.ServerRequestGetLATD.BranchLastAttributedTouchDataListener']]"
+		[global::Android.Runtime.Register ("getLastAttributedTouchData", "(Lio/branch/referral/ServerRequestGetLATD$BranchLastAttributedTouchDataListener;)V", "GetGetLastAttributedTouchData_Lio_branch_referral_ServerRequestGetLATD_BranchLastAttributedTouchDataListener_Handler")]
+		public virtual unsafe void GetLastAttributedTouchData (global::IO.Branch.Referral.ServerRequestGetLATD.IBranchLastAttributedTouchDataListener? callback)
+		{
+			const global::System.String __id = "getLastAttributedTouchData.(Lio/branch/referral/ServerRequestGetLATD$BranchLastAttributedTouchDataListener;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((callback == null) ? IntPtr.Zero : ((global::Java.Lang.Object) callback).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
 			}
 		}
 
@@ -695,6 +769,36 @@ namespace IO.Branch.Referral {
 				__args [2] = new JniArgumentValue ((callback == null) ? IntPtr.Zero : ((global::Java.Lang.Object) callback).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
+			}
+		}
+#pragma warning disable 0169
+		static Delegate GetSetIdentity_Ljava_lang_String_Handler ()
+		{
+			if (cb_setIdentity_Ljava_lang_String_ == null)
+				cb_setIdentity_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetIdentity_Ljava_lang_String_);
+			return cb_setIdentity_Ljava_lang_String_;
+		}
+
+		static void n_SetIdentity_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_userId)
+		{
+			global::IO.Branch.Referral.Branch __this = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.Branch> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			string? userId = Android.Runtime.JNIEnv.GetString (native_userId, JniHandleOwnership.DoNotTransfer);
+			__this.SetIdentity (userId!);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='io.branch.referral']/class[@name='Branch']/method[@name='setIdentity' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[global::Android.Runtime.Register ("setIdentity", "(Ljava/lang/String;)V", "GetSetIdentity_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetIdentity (string userId)
+		{
+			IntPtr native_userId = Android.Runtime.JNIEnv.NewString (userId);
+			const global::System.String __id = "setIdentity.(Ljava/lang/String;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_userId);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				Android.Runtime.JNIEnv.DeleteLocalRef (native_userId);
 			}
 		}
 	}

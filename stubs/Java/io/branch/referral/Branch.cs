@@ -141,7 +141,7 @@ namespace io.branch.referral
 		public void RedeemRewards (string bucket, int count, object callback)
 		{
 			bool done = BranchServer.Redeem (bucket ?? "default", count);
-			var error = done ? null : new BranchError ("Not enough credits: " + count + " credits asked, " + BranchServer.Credits (bucket ?? "default") + " in bucket " + (bucket ?? "default") + ".", BranchError.ERR_NOT_ENOUGH_CREDITS);
+			var error = done ? null : count <= 0 ? new BranchError ("Nothing to redeem: " + count + " credits asked.", BranchError.ERR_INVALID_REQUEST) : new BranchError ("Not enough credits: " + count + " credits asked, " + BranchServer.Credits (bucket ?? "default") + " in bucket " + (bucket ?? "default") + ".", BranchError.ERR_NOT_ENOUGH_CREDITS);
 			if (callback != null)
 				Vm.Call (callback, "onStateChanged.(ZLio/branch/referral/BranchError;)V", done, error);
 		}

@@ -30,7 +30,7 @@ namespace io.branch.referral.util
 			if (name == null)
 				throw new java.lang.NullPointerException ("Name is null");
 			return Values<T> ().FirstOrDefault (v => v.Name == name)
-				?? throw new java.lang.IllegalArgumentException ("No enum constant " + typeof (T).FullName + "." + name);
+				?? throw new java.lang.IllegalArgumentException ("No enum constant " + typeof (T).FullName.Replace ('+', '.') + "." + name);
 		}
 
 		public static T [] Values<T> () where T : JavaEnum =>

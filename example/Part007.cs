@@ -67,6 +67,10 @@ namespace Example
 			Console.WriteLine ("before:");
 			Dump (doc, "  ", true);
 			var first = doc.FirstChild;
+			if (first == null) {
+				Console.WriteLine ("the document is empty: nothing to edit");
+				return;
+			}
 			if (first is Heading h)
 				h.Level = h.Level + 1;
 			var added = new Paragraph ();

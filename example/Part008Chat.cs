@@ -212,7 +212,7 @@ namespace Example
 			var bytes = new MemoryStream ();
 			encrypted.CopyTo (bytes);
 			var back = new StreamReader (FileEncryptionUtil.Instance.Decrypt (new MemoryStream (bytes.ToArray ()), key)).ReadToEnd ();
-			Console.WriteLine ($"file: {text.Length} bytes -> {bytes.Length} encrypted bytes (IV + AES blocks) -> \"{back}\"");
+			Console.WriteLine ($"file: {Encoding.UTF8.GetByteCount (text)} bytes -> {bytes.Length} encrypted bytes (IV + AES blocks) -> \"{back}\"");
 			var data = Encoding.UTF8.GetBytes (text);
 			Console.WriteLine ($"Base64: default=\"{Base64.EncodeToString (data, Base64.Default).Replace ("\n", "\\n")}\" url-safe/no-pad/no-wrap={Base64.EncodeToString (data, Base64.UrlSafe | Base64.NoPadding | Base64.NoWrap)} decoded back=\"{Encoding.UTF8.GetString (Base64.Decode (Base64.EncodeToString (data, Base64.NoWrap), Base64.Default))}\"");
 		}
@@ -269,7 +269,7 @@ namespace Example
 			var response = new GeneratedUploadUrlResponse (200, file, new GeneratedUploadUrlResponse.FileUploadRequest ("https://s3.example/" + channel, "POST", "2030-01-01T00:00:00Z", fields));
 			Console.WriteLine ($"upload response: status={response.Status} data={response.Data} url={response.GetFileUploadRequest ().Url} method={response.GetFileUploadRequest ().Method} fields={response.GetFileUploadRequest ().FormFields.Count}");
 			var next = Made<PNPage.PNNext> ("com/pubnub/api/models/consumer/objects/PNPage$PNNext", "(Ljava/lang/String;)V", "page-2");
-			var list = new ListFilesResult (names.Count, next, 200, new List<PNUploadedFile> { file });
+			var list = new ListFilesResult (names.Count, next, 200, names.Select ((n, i) => Made<PNUploadedFile> ("com/pubnub/api/models/consumer/files/PNUploadedFile", "(Ljava/lang/String;Ljava/lang/String;)V", "f-" + (i + 1), n)).ToList ());
 			Console.WriteLine ($"list result: count={list.Count} next={list.Next} status={list.Status} data={list.Data.Count}");
 			var uuid = Made<PNUUIDMetadata> ("com/pubnub/api/models/consumer/objects/uuid/PNUUIDMetadata", "(Ljava/lang/String;Ljava/lang/String;)V", "user-1", "Ada");
 			var member = new PNMember (uuid, null, "2024-05-01", "etag-1");

@@ -24,7 +24,13 @@ namespace Example
 				Console.Error.WriteLine ($"no job {args [0]}-{args [1]}");
 				return 2;
 			}
-			run.Invoke (null, new object [] { args.Skip (2).ToArray () });
+			try {
+				run.Invoke (null, new object [] { args.Skip (2).ToArray () });
+			} catch (TargetInvocationException e) {
+				var x = e.InnerException;
+				Console.Error.WriteLine ($"refused: {(x is Java.Lang.Throwable t ? t.Class.Name : x.GetType ().FullName)}: {x.Message}");
+				return 1;
+			}
 			return 0;
 		}
 

@@ -300,11 +300,23 @@ namespace Bindings.Tests
 		}
 
 		[Fact]
+		public void StartWithoutAccessKeyFails ()
+		{
+			Fresh ();
+			Alsaro.SetAppIdForDevelopmentMode ("app-1", "");
+			var cb = new Started ();
+			Alsaro.Start (Android.App.Application.Context, cb);
+			Assert.Equal (new [] { false }, cb.Got);
+			Assert.False (Alsaro.HasStarted);
+		}
+
+		[Fact]
 		public void BadInputSurfacesAsJavaExceptions ()
 		{
 			Fresh ();
 			Start ();
 			Assert.Throws<Java.Lang.IllegalArgumentException> (() => Alsaro.Track (""));
+			Assert.Throws<Java.Lang.IllegalArgumentException> (() => Alsaro.SyncResources (new List<string> { "[unclosed" }, new List<string> ()));
 			Assert.Throws<Java.Lang.IllegalArgumentException> (() => CollectionUtil.NewHashMap ("odd"));
 			Assert.Null (JsonConverter.FromJson ("not json"));
 		}

@@ -51,7 +51,7 @@ namespace com.alsaro
 		internal static Dictionary<object, object> Send (string action, Dictionary<object, object> args)
 		{
 			var request = new Dictionary<object, object> (args ?? new Dictionary<object, object> ()) {
-				["appId"] = appId ?? "", ["deviceId"] = deviceId, ["devMode"] = devMode,
+				["appId"] = appId ?? "", ["accessKey"] = accessKey ?? "", ["deviceId"] = deviceId, ["devMode"] = devMode,
 			};
 			if (userId != null)
 				request ["userId"] = userId;

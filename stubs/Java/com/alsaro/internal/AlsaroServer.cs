@@ -31,11 +31,12 @@ namespace com.alsaro.@internal
 			var request = new Dictionary<object, object> (args) { ["action"] = action };
 			Received.Add (request);
 			var response = new Dictionary<object, object> { ["success"] = true };
-			if (args.ContainsKey ("appId") && string.IsNullOrEmpty (args ["appId"] as string)) {
-				response ["success"] = false;
-				response ["error"] = "missing appId";
-				return response;
-			}
+			foreach (var key in new [] { "appId", "accessKey" })
+				if (args.ContainsKey (key) && string.IsNullOrEmpty (args [key] as string)) {
+					response ["success"] = false;
+					response ["error"] = "missing " + key;
+					return response;
+				}
 			string user = args.TryGetValue ("userId", out var u) && u != null ? u.ToString () : (args.TryGetValue ("deviceId", out var d) ? d?.ToString () : null) ?? "";
 			switch (action) {
 			case "start":

@@ -147,8 +147,8 @@ namespace com.alsaro.@internal
 		public static void EnableResourceSyncing (List<object> include, List<object> exclude, bool isAsync)
 		{
 			enabled = true;
-			var inc = (include ?? new List<object> ()).Select (p => new Regex ((string) p)).ToList ();
-			var exc = (exclude ?? new List<object> ()).Select (p => new Regex ((string) p)).ToList ();
+			var inc = (include ?? new List<object> ()).Select (Pattern).ToList ();
+			var exc = (exclude ?? new List<object> ()).Select (Pattern).ToList ();
 			foreach (var name in ServerFiles) {
 				if ((inc.Count > 0 && !inc.Any (r => r.IsMatch (name))) || exc.Any (r => r.IsMatch (name)))
 					continue;
@@ -159,6 +159,15 @@ namespace com.alsaro.@internal
 				Directory.CreateDirectory (Path.GetDirectoryName (path));
 				File.WriteAllText (path, (string) response ["content"]);
 				synced [name] = path;
+			}
+		}
+
+		static Regex Pattern (object p)
+		{
+			try {
+				return new Regex ((string) p);
+			} catch (ArgumentException) {
+				throw new java.lang.IllegalArgumentException ("invalid resource pattern: " + p);
 			}
 		}
 

@@ -290,23 +290,14 @@ namespace Bindings.Tests
 		}
 
 		[Fact]
-		public void StartWithoutAppIdFails ()
+		public void StartWithoutAppIdOrAccessKeyFails ()
 		{
 			Fresh ();
 			var cb = new Started ();
 			Alsaro.Start (Android.App.Application.Context, cb);
-			Assert.Equal (new [] { false }, cb.Got);
-			Assert.False (Alsaro.HasStarted);
-		}
-
-		[Fact]
-		public void StartWithoutAccessKeyFails ()
-		{
-			Fresh ();
 			Alsaro.SetAppIdForDevelopmentMode ("app-1", "");
-			var cb = new Started ();
 			Alsaro.Start (Android.App.Application.Context, cb);
-			Assert.Equal (new [] { false }, cb.Got);
+			Assert.Equal (new [] { false, false }, cb.Got);
 			Assert.False (Alsaro.HasStarted);
 		}
 

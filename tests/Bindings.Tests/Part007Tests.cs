@@ -48,6 +48,13 @@ namespace Bindings.Tests
 			Assert.Equal ("<h3>T</h3>\n<p>new</p>\n<pre><code class=\"language-py\">x\n</code></pre>\n", HtmlRenderer.InvokeBuilder ().Build ().Render (doc));
 		}
 
+		[Fact]
+		public void EmptyAndUnclosedFencesAreCodeBlocks ()
+		{
+			Assert.Equal ("", Assert.IsType<FencedCodeBlock> (Parse ("~~~\n~~~").FirstChild).Literal);
+			Assert.Equal ("", Assert.IsType<FencedCodeBlock> (Parse ("Intro\n\n```").LastChild).Literal);
+		}
+
 		class Collector : AbstractVisitor
 		{
 			public readonly List<string> Seen = new List<string> ();

@@ -5,6 +5,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using HostVm;
 using Markdig;
 using M = Markdig.Syntax;
@@ -64,7 +65,7 @@ namespace org.commonmark.@internal
 				SetLine (lines, i, 0);
 				activeParser = docParser;
 				BlockStartImpl start = null;
-				foreach (var f in b.BlockParserFactories) {
+				foreach (var f in InOpenBlock (lines, chunk, i) ? new List<object> () : b.BlockParserFactories) {
 					start = Vm.Call (f, "tryStart.(Lorg/commonmark/parser/block/ParserState;Lorg/commonmark/parser/block/MatchedBlockParser;)Lorg/commonmark/parser/block/BlockStart;", this, new MatchedBlockParserImpl (docParser)) as BlockStartImpl;
 					if (start != null)
 						break;
@@ -124,6 +125,16 @@ namespace org.commonmark.@internal
 				Vm.Call (parser, "addSourceSpan.(Lorg/commonmark/node/SourceSpan;)V", rest.GetSourceSpan ());
 		}
 
+		/// <summary>Whether Markdig takes line i into a fenced code or HTML block opened above it.</summary>
+		bool InOpenBlock (List<string> lines, List<int> chunk, int i)
+		{
+			if (chunk.Count == 0 || b.BlockParserFactories.Count == 0)
+				return false;
+			var md = Markdown.Parse (string.Join ("\n", chunk.Append (i).Select (l => lines [l])), Pipeline ());
+			return M.MarkdownObjectExtensions.Descendants<M.LeafBlock> (md).Any (l => (l is M.FencedCodeBlock || l is M.HtmlBlock) && l.Line < chunk.Count
+				&& l.Lines.Lines != null && l.Lines.Lines.Take (l.Lines.Count).Any (s => s.Line == chunk.Count));
+		}
+
 		static List<string> SplitLines (string input)
 		{
 			var r = new List<string> ();
@@ -155,11 +166,18 @@ namespace org.commonmark.@internal
 				if (!on.Contains ("org/commonmark/node/Heading")) pb.BlockParsers.TryRemove<Markdig.Parsers.HeadingBlockParser> ();
 				if (!on.Contains ("org/commonmark/node/FencedCodeBlock")) pb.BlockParsers.TryRemove<Markdig.Parsers.FencedCodeBlockParser> ();
 				if (!on.Contains ("org/commonmark/node/HtmlBlock")) pb.BlockParsers.TryRemove<Markdig.Parsers.HtmlBlockParser> ();
-				if (!on.Contains ("org/commonmark/node/ThematicBreak")) pb.BlockParsers.TryRemove<Markdig.Parsers.ThematicBreakParser> ();
+				if (!on.Contains ("org/commonmark/node/ThematicBreak")) { pb.BlockParsers.TryRemove<Markdig.Parsers.ThematicBreakParser> (); pb.BlockParsers.Replace<Markdig.Parsers.ListBlockParser> (new ListWithoutBreaks ()); }
 				if (!on.Contains ("org/commonmark/node/ListBlock")) pb.BlockParsers.TryRemove<Markdig.Parsers.ListBlockParser> ();
 				if (!on.Contains ("org/commonmark/node/IndentedCodeBlock")) pb.BlockParsers.TryRemove<Markdig.Parsers.IndentedCodeBlockParser> ();
 			}
 			return pb.Build ();
+		}
+
+		/// <summary>Markdig's list parser opens thematic breaks too; this one leaves those lines to the paragraph.</summary>
+		sealed class ListWithoutBreaks : Markdig.Parsers.ListBlockParser
+		{
+			public override Markdig.Parsers.BlockState TryOpen (Markdig.Parsers.BlockProcessor processor) =>
+				Regex.IsMatch (processor.Line.ToString (), @"^([-_*])([ \t]*\1){2,}[ \t]*$") ? Markdig.Parsers.BlockState.None : base.TryOpen (processor);
 		}
 
 		/// <summary>Parses the lines of one stretch of ordinary markdown and appends its blocks.</summary>
@@ -322,13 +340,18 @@ namespace org.commonmark.@internal
 					return r;
 				int end = System.Math.Min (b.Span.End, text.Length - 1);
 				var raw = new List<(int line, int col, string s)> ();
+				int quotes = 0;
+				for (var a = b.Parent; a != null; a = a.Parent)
+					if (a is M.QuoteBlock) quotes++;
 				for (int l = 0; l < lineStarts.Count; l++) {
 					int ls = lineStarts [l], le = l + 1 < lineStarts.Count ? lineStarts [l + 1] - 1 : text.Length;
 					int st = System.Math.Max (ls, b.Span.Start), e = System.Math.Min (le - 1, end);
 					if (st > e)
 						continue;
 					var s = text.Substring (st, e - st + 1);
-					int lead = s.Length - s.TrimStart ().Length;
+					for (int q = raw.Count > 0 ? quotes : 0; q > 0 && s.TrimStart ().StartsWith (">"); q--)
+						s = s.TrimStart ().Substring (1);
+					int lead = e - st + 1 - s.TrimStart ().Length;
 					raw.Add ((l, st - ls + lead, s.Trim ()));
 				}
 				if (b is M.HeadingBlock h) {
@@ -352,7 +375,7 @@ namespace org.commonmark.@internal
 
 			static string Lines (M.LeafBlock b, bool trailingNewline)
 			{
-				var s = string.Join ("\n", b.Lines.Lines.Take (b.Lines.Count).Select (l => l.Slice.ToString ()));
+				var s = b.Lines.Lines == null ? "" : string.Join ("\n", b.Lines.Lines.Take (b.Lines.Count).Select (l => l.Slice.ToString ()));
 				return trailingNewline && s.Length > 0 ? s + "\n" : s;
 			}
 

@@ -36,7 +36,7 @@ namespace org.commonmark.@internal
 				first = false;
 				if (leaf.Inline != null)
 					conv.Inlines (block, leaf.Inline);
-				else
+				else if (leaf.Lines.Lines != null)
 					block.AppendChild (new Text (string.Join ("\n", leaf.Lines.Lines.Take (leaf.Lines.Count).Select (l => l.Slice.ToString ()))));
 			}
 			var processors = context == null ? null : Vm.Call (context, "getCustomDelimiterProcessors.()Ljava/util/List;") as List<object>;

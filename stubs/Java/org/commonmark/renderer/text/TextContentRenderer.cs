@@ -179,6 +179,7 @@ namespace org.commonmark.renderer.text
 
 		void ListBlock (ListBlock l, Holder h)
 		{
+			if (h.Parent != null) { if (Strip) W.Whitespace (); else W.Line (); }
 			list = h;
 			Children (l);
 			EndOfLine (l, null);

@@ -89,6 +89,7 @@ namespace Example
 			public override void VisitFieldInsn (int opcode, string o, string name, string descriptor) { insns++; owner.Add ($"  field access {o}.{name}"); }
 			public override void VisitMethodInsn (int opcode, string o, string name, string descriptor, bool isInterface) { insns++; owner.Add ($"  calls {o}.{name}{descriptor}"); }
 			public override void VisitLdcInsn (Java.Lang.Object value) { insns++; owner.Add ($"  constant {value}"); }
+			public override void VisitInvokeDynamicInsn (string name, string descriptor, Handle bootstrap, params Java.Lang.Object [] args) { insns++; owner.Add ($"  invokedynamic {name}{descriptor} bootstrap {bootstrap.Owner}.{bootstrap.Name} args [{string.Join (", ", args.Select (a => a.ToString ().Replace ("\u0001", "\\u0001")))}]"); }
 			public override void VisitLineNumber (int line, Label start) => owner.Add ($"  line {line}");
 			public override void VisitLocalVariable (string name, string descriptor, string signature, Label start, Label end, int index) => owner.Add ($"  local {index} {name} {descriptor}");
 			public override void VisitMaxs (int maxStack, int maxLocals) => owner.Add ($"  {insns} instructions, maxStack={maxStack} maxLocals={maxLocals}");
@@ -107,7 +108,7 @@ namespace Example
 			var reader = new ClassReader (File.ReadAllBytes (ClassFile (input)));
 			Console.WriteLine ($"class {reader.ClassName} extends {reader.SuperName} implements [{string.Join (", ", reader.GetInterfaces ())}]");
 			Console.WriteLine ($"access=0x{reader.Access:X} header at {reader.Header}, {reader.ItemCount} pool entries, longest string {reader.MaxStringLength}");
-			Console.WriteLine ($"magic 0x{reader.ReadInt (0):X8} version {reader.ReadUnsignedShort (6)}.{reader.ReadUnsignedShort (4)} this_class via ReadClass: {reader.ReadClass (reader.Header + 2, new char [reader.MaxStringLength])}");
+			Console.WriteLine ($"magic 0x{reader.ReadInt (0):X8} version {reader.ReadUnsignedShort (6)}.{reader.ReadUnsignedShort (4)} this_class via ReadClass: {reader.ReadClass (reader.Header + 2, new char [reader.MaxStringLength])}, via ReadUTF8: {reader.ReadUTF8 (reader.GetItem (reader.ReadUnsignedShort (reader.Header + 2)), new char [reader.MaxStringLength])}");
 			for (int i = 1; i < reader.ItemCount; i++) {
 				int offset = reader.GetItem (i);
 				if (offset == 0)

@@ -23,12 +23,12 @@ namespace Bindings.Tests
 	{
 		const int Asm9 = 9 << 16;
 
-		// Greeter.class: compiled once with `javac --release 8 -g` from Data/Greeter.java.
-		static byte [] Greeter ()
+		// Greeter.class: compiled once with `javac --release 8 -g` from Data/Greeter.java; Hello.class with javac 17 from Data/Hello.java.
+		static byte [] Greeter (string file = "Greeter.class")
 		{
 			Host.Start ();
 			for (var d = new DirectoryInfo (AppContext.BaseDirectory); d != null; d = d.Parent) {
-				var f = Path.Combine (d.FullName, "tests", "Bindings.Tests", "Data", "Greeter.class");
+				var f = Path.Combine (d.FullName, "tests", "Bindings.Tests", "Data", file);
 				if (File.Exists (f))
 					return File.ReadAllBytes (f);
 			}
@@ -52,6 +52,8 @@ namespace Bindings.Tests
 			public Calls (List<string> seen) : base (Asm9) { this.seen = seen; }
 			public override void VisitMethodInsn (int opcode, string owner, string name, string descriptor, bool isInterface) => seen.Add ($"  call {owner}.{name} {isInterface}");
 			public override void VisitJumpInsn (int opcode, Label label) => seen.Add ($"  jump {opcode}");
+			public override void VisitInvokeDynamicInsn (string name, string descriptor, Handle bsm, params Java.Lang.Object [] args) =>
+				seen.Add ($"  indy {name}{descriptor} {bsm.Owner}.{bsm.Name} [{string.Join (",", args.Select (a => a is Handle h ? h.Name : a.ToString ()))}]");
 		}
 
 		[Fact]
@@ -67,6 +69,16 @@ namespace Bindings.Tests
 			Assert.Contains ("  call java/util/List.add True", r.Seen);
 			Assert.Contains (r.Seen, s => s.StartsWith ("  jump "));
 			Assert.Equal ("end", r.Seen [^1]);
+		}
+
+		[Fact]
+		public void A1_InvokedynamicReachesTheCSharpVisitor ()
+		{
+			var reader = new ClassReader (Greeter ("Hello.class"));
+			var r = new Recorder ();
+			reader.Accept (r, 0);
+			Assert.Contains ("  indy makeConcatWithConstants(I)Ljava/lang/String; java/lang/invoke/StringConcatFactory.makeConcatWithConstants [hello \u0001]", r.Seen);
+			Assert.Contains ("  indy run(Ljava/lang/String;)Ljava/lang/Runnable; java/lang/invoke/LambdaMetafactory.metafactory [()V,lambda$hello$0,()V]", r.Seen);
 		}
 
 		[Fact]

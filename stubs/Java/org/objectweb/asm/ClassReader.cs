@@ -1,7 +1,7 @@
 // Stand-in for the bound Java library (ASM bytecode library), on the class path of the in-process Java VM.
 // Parses the class file format for real (constant pool, header, fields, methods, attributes,
 // annotations and method code) and drives the visitors as ASM's ClassReader does. Not covered:
-// stack map frames (never visited), type annotations, modules, records and invokedynamic.
+// stack map frames (never visited), type annotations, modules and records.
 using System;
 using System.Collections.Generic;
 using System.Text;
@@ -23,6 +23,7 @@ namespace org.objectweb.asm
 
 		readonly int [] cpInfoOffsets;
 		readonly int maxStringLength;
+		int bootstrapMethods;
 
 		[JavaMember ("([B)V")]
 		public ClassReader (byte [] classFile) : this (classFile, 0, classFile?.Length ?? 0) { }
@@ -105,7 +106,8 @@ namespace org.objectweb.asm
 		public long ReadLong (int offset) => ((long) ReadInt (offset) << 32) | (uint) ReadInt (offset + 4);
 
 		/// <summary>The CONSTANT_Utf8 entry whose index is stored at offset (modified UTF-8).</summary>
-		public string ReadUTF8 (int offset)
+		[JavaMember ("readUTF8.(I[C)Ljava/lang/String;")]
+		public string ReadUTF8 (int offset, char [] charBuffer = null)
 		{
 			int index = ReadUnsignedShort (offset);
 			return index == 0 ? null : Utf8 (index);
@@ -152,6 +154,9 @@ namespace org.objectweb.asm
 			case 6: return BitConverter.Int64BitsToDouble (ReadLong (o));
 			case 7: return Type.GetObjectType (Utf8 (ReadUnsignedShort (o)));
 			case 8: return Utf8 (ReadUnsignedShort (o));
+			case 15:
+				int r = cpInfoOffsets [ReadUnsignedShort (o + 1)], nt = cpInfoOffsets [ReadUnsignedShort (r + 2)];
+				return new Handle (b [o], ReadClass (r, null), ReadUTF8 (nt), ReadUTF8 (nt + 2));
 			case 16: return Type.GetMethodType (Utf8 (ReadUnsignedShort (o)));
 			default: throw new java.lang.IllegalArgumentException ("constant pool entry " + constantPoolEntryIndex + " (tag " + b [o - 1] + ") is not a loadable constant here");
 			}
@@ -187,10 +192,11 @@ namespace org.objectweb.asm
 				case "NestMembers": nestMembers = at; break;
 				case "RuntimeVisibleAnnotations": visibleAnns = at; break;
 				case "RuntimeInvisibleAnnotations": invisibleAnns = at; break;
+				case "BootstrapMethods": bootstrapMethods = at; break;
 				}
 			}
 			Vm.Call (cv, "visit.(IILjava/lang/String;Ljava/lang/String;Ljava/lang/String;[Ljava/lang/String;)V",
-				ReadInt (4) >> 16 | ReadUnsignedShort (6), access, GetClassName (), signature, GetSuperName (), GetInterfaces ());
+				ReadInt (4), access, GetClassName (), signature, GetSuperName (), GetInterfaces ());
 			if ((parsingOptions & SKIP_DEBUG) == 0 && (sourceFile != null || sourceDebug != null))
 				Vm.Call (cv, "visitSource.(Ljava/lang/String;Ljava/lang/String;)V", sourceFile, sourceDebug);
 			if (nestHost != null)
@@ -552,9 +558,18 @@ namespace org.objectweb.asm
 					Vm.Call (mv, "visitFieldInsn.(ILjava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", op, owner, name, desc);
 				else
 					Vm.Call (mv, "visitMethodInsn.(ILjava/lang/String;Ljava/lang/String;Ljava/lang/String;Z)V", op, owner, name, desc, b [r - 1] == 11);
-			} else if (op == 186)
-				throw new java.lang.UnsupportedOperationException ("invokedynamic at offset " + pc + " is not read by this stand-in");
-			else if (op == 187 || op == 189 || op == 192 || op == 193)
+			} else if (op == 186) {
+				int r = cpInfoOffsets [ReadUnsignedShort (p + 1)];
+				int nt = cpInfoOffsets [ReadUnsignedShort (r + 2)];
+				int bsm = bootstrapMethods + 2;
+				for (int i = ReadUnsignedShort (r); i > 0; i--)
+					bsm += 4 + 2 * ReadUnsignedShort (bsm + 2);
+				var args = new object [ReadUnsignedShort (bsm + 2)];
+				for (int i = 0; i < args.Length; i++)
+					args [i] = ReadConst (ReadUnsignedShort (bsm + 4 + 2 * i), null);
+				Vm.Call (mv, "visitInvokeDynamicInsn.(Ljava/lang/String;Ljava/lang/String;Lorg/objectweb/asm/Handle;[Ljava/lang/Object;)V",
+					ReadUTF8 (nt), ReadUTF8 (nt + 2), ReadConst (ReadUnsignedShort (bsm), null), args);
+			} else if (op == 187 || op == 189 || op == 192 || op == 193)
 				Vm.Call (mv, "visitTypeInsn.(ILjava/lang/String;)V", op, ReadClass (p + 1, null));
 			else if (op == 197)
 				Vm.Call (mv, "visitMultiANewArrayInsn.(Ljava/lang/String;I)V", ReadClass (p + 1, null), (int) b [p + 3]);

@@ -121,6 +121,10 @@ namespace org.objectweb.asm
 		public void VisitMethodInsn (int opcode, string owner, string name, string descriptor, bool isInterface) =>
 			Next ("visitMethodInsn.(ILjava/lang/String;Ljava/lang/String;Ljava/lang/String;Z)V", opcode, owner, name, descriptor, isInterface);
 
+		[JavaMember ("visitInvokeDynamicInsn.(Ljava/lang/String;Ljava/lang/String;Lorg/objectweb/asm/Handle;[Ljava/lang/Object;)V")]
+		public void VisitInvokeDynamicInsn (string name, string descriptor, Handle bootstrapMethodHandle, object [] bootstrapMethodArguments) =>
+			Next ("visitInvokeDynamicInsn.(Ljava/lang/String;Ljava/lang/String;Lorg/objectweb/asm/Handle;[Ljava/lang/Object;)V", name, descriptor, bootstrapMethodHandle, bootstrapMethodArguments);
+
 		[JavaMember ("visitJumpInsn.(ILorg/objectweb/asm/Label;)V")]
 		public void VisitJumpInsn (int opcode, Label label) => Next ("visitJumpInsn.(ILorg/objectweb/asm/Label;)V", opcode, label);
 

@@ -162,10 +162,24 @@ namespace com.fasterxml.jackson.core.format
 				b = (byte) acc.NextByte ();
 			}
 			switch (b) {
-			case '{': case '[': return MatchStrength.SOLID_MATCH;
+			case '{':
+				while (acc.HasMoreBytes ()) {
+					b = (byte) acc.NextByte ();
+					if (b != ' ' && b != '\t' && b != '\r' && b != '\n')
+						return b == '"' || b == '}' ? MatchStrength.SOLID_MATCH : MatchStrength.NO_MATCH;
+				}
+				return MatchStrength.SOLID_MATCH;
+			case '[': return MatchStrength.SOLID_MATCH;
 			case '"': return MatchStrength.WEAK_MATCH;
-			case 't': case 'f': case 'n': return MatchStrength.WEAK_MATCH;
-			case '-': return MatchStrength.WEAK_MATCH;
+			case 't': case 'f': case 'n':
+				string word = b == 't' ? "true" : b == 'f' ? "false" : "null";
+				for (int i = 1; i < word.Length && acc.HasMoreBytes (); i++)
+					if (acc.NextByte () != word [i])
+						return MatchStrength.NO_MATCH;
+				return MatchStrength.WEAK_MATCH;
+			case '-':
+				b = (byte) acc.NextByte ();
+				return b >= '0' && b <= '9' ? MatchStrength.WEAK_MATCH : MatchStrength.NO_MATCH;
 			default: return b >= '0' && b <= '9' ? MatchStrength.WEAK_MATCH : MatchStrength.NO_MATCH;
 			}
 		}

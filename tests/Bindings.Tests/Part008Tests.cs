@@ -84,8 +84,9 @@ namespace Bindings.Tests
 		[Fact]
 		public void A1_SkipCodeLeavesMethodBodiesOut ()
 		{
+			var reader = new ClassReader (Greeter ());
 			var r = new Recorder ();
-			new ClassReader (Greeter ()).Accept (r, ClassReader.SkipCode);
+			reader.Accept (r, ClassReader.SkipCode);
 			Assert.DoesNotContain (r.Seen, s => s.StartsWith ("  "));
 			Assert.Equal (4, r.Seen.Count (s => s.StartsWith ("method ")));
 		}

@@ -63,6 +63,7 @@ namespace IO.Norvinia.Markwon.Movement
 				// and a null return yields null.
 				return global::Java.Lang.Object.GetObject<global::IO.Norvinia.Markwon.Movement.MovementMethodPlugin> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
+				global::System.GC.KeepAlive (movementMethod);
 			}
 		}
 

@@ -104,6 +104,7 @@ namespace Com.Miribex.Core.Models.Chat
 				// constructor throws. Local references are limited per native frame, so repeated
 				// calls would otherwise pile them up.
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_provider);
+				global::System.GC.KeepAlive (upload);
 			}
 		}
 
@@ -147,6 +148,7 @@ namespace Com.Miribex.Core.Models.Chat
 			} finally {
 				// This frees the string reference whether or not the Java copy call throws.
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_provider);
+				global::System.GC.KeepAlive (upload);
 			}
 		}
 

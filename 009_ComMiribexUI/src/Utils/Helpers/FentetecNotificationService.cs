@@ -58,6 +58,8 @@ namespace Com.Miribex.UI.Utils.Helpers {
 				// Called non-virtually on this instance, with no return value to release.
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 			} finally {
+				global::System.GC.KeepAlive (remoteMessage);
+				global::System.GC.KeepAlive (context);
 			}
 		}
 
@@ -75,6 +77,8 @@ namespace Com.Miribex.UI.Utils.Helpers {
 				__args [1] = new global::Java.Interop.JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 			} finally {
+				global::System.GC.KeepAlive (message);
+				global::System.GC.KeepAlive (context);
 			}
 		}
 
@@ -98,6 +102,9 @@ namespace Com.Miribex.UI.Utils.Helpers {
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_conversationId);
+				global::System.GC.KeepAlive (user);
+				global::System.GC.KeepAlive (satisfaction);
+				global::System.GC.KeepAlive (context);
 			}
 		}
 	}

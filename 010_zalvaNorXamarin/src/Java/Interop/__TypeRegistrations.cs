@@ -59,6 +59,9 @@ lookup_com_zalvanor_segmentation_package
 "com/zalvanor/ConsentEvent$Builder:zalvaNor.Xamarin.AndroidBinding.ConsentEvent/Builder",
 "com/zalvanor/ConsentEvent$ConsentCategory:zalvaNor.Xamarin.AndroidBinding.ConsentEvent/ConsentCategory",
 "com/zalvanor/ConsentEvent$Regulation:zalvaNor.Xamarin.AndroidBinding.ConsentEvent/Regulation",
+"com/zalvanor/MPEvent:zalvaNor.Xamarin.AndroidBinding.MPEvent",
+"com/zalvanor/MPEvent$Builder:zalvaNor.Xamarin.AndroidBinding.MPEvent/Builder",
+"com/zalvanor/ReferrerReceiver:zalvaNor.Xamarin.AndroidBinding.ReferrerReceiver",
 "com/zalvanor/ZalvaNor:zalvaNor.Xamarin.AndroidBinding.ZalvaNor",
 "com/zalvanor/ZalvaNor$Builder:zalvaNor.Xamarin.AndroidBinding.ZalvaNor/Builder",
 "com/zalvanor/ZalvaNor$Environment:zalvaNor.Xamarin.AndroidBinding.ZalvaNor/Environment",
@@ -69,10 +72,7 @@ lookup_com_zalvanor_segmentation_package
 "com/zalvanor/ZalvaNorOptions:zalvaNor.Xamarin.AndroidBinding.ZalvaNorOptions",
 "com/zalvanor/ZalvaNorOptions$Builder:zalvaNor.Xamarin.AndroidBinding.ZalvaNorOptions/Builder",
 "com/zalvanor/ZalvaNorOptions$LocationTracking:zalvaNor.Xamarin.AndroidBinding.ZalvaNorOptions/LocationTracking",
-"com/zalvanor/ZalvaNorTask:zalvaNor.Xamarin.AndroidBinding.ZalvaNorTask",
-"com/zalvanor/MPEvent:zalvaNor.Xamarin.AndroidBinding.MPEvent",
-"com/zalvanor/MPEvent$Builder:zalvaNor.Xamarin.AndroidBinding.MPEvent/Builder",
-"com/zalvanor/ReferrerReceiver:zalvaNor.Xamarin.AndroidBinding.ReferrerReceiver"
+"com/zalvanor/ZalvaNorTask:zalvaNor.Xamarin.AndroidBinding.ZalvaNorTask"
 				};
 			return Lookup (package_com_zalvanor_mappings, klass);
 		}

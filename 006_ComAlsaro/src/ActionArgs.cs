@@ -100,17 +100,17 @@ namespace Com.Alsaro
         {
             // Each argument becomes a JNI local ref. A null string or object becomes IntPtr.Zero
             // and reaches Java as null.
-            IntPtr intPtr_name = JNIEnv.NewString(name);
+            IntPtr native_name = JNIEnv.NewString(name);
             IntPtr native_defaultValue = JNIEnv.ToLocalJniHandle(defaultValue);
             try
             {
                 // The slots must follow the Java descriptor order: name first, then the default.
-                JniArgumentValue* arg0_ = stackalloc JniArgumentValue[2];
-                arg0_[0] = new JniArgumentValue(intPtr_name);
-                arg0_[1] = new JniArgumentValue(native_defaultValue);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+                __args[0] = new JniArgumentValue(native_name);
+                __args[1] = new JniArgumentValue(native_defaultValue);
                 // The key must match the Java method name and descriptor exactly, or the method
                 // lookup fails.
-                var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("with.(Ljava/lang/String;Ljava/lang/Object;)Lcom/alsaro/ActionArgs;", this, arg0_);
+                var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("with.(Ljava/lang/String;Ljava/lang/Object;)Lcom/alsaro/ActionArgs;", this, __args);
                 // The wrapper takes ownership of the returned local ref. If a peer for that Java
                 // object already exists, it is reused.
                 return global::Java.Lang.Object.GetObject<global::Com.Alsaro.ActionArgs>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -119,7 +119,7 @@ namespace Com.Alsaro
             {
                 // Frees the local refs in finally so they are released even when the Java call
                 // throws, since the table of local refs is limited.
-                JNIEnv.DeleteLocalRef(intPtr_name);
+                JNIEnv.DeleteLocalRef(native_name);
                 JNIEnv.DeleteLocalRef(native_defaultValue);
             }
         }
@@ -146,20 +146,20 @@ namespace Com.Alsaro
         [Register("withAction", "(Ljava/lang/String;Ljava/lang/String;)Lcom/alsaro/ActionArgs;", "GetWithAction_Ljava_lang_String_Ljava_lang_String_Handler")]
         public unsafe virtual global::Com.Alsaro.ActionArgs WithAction(string name, string defaultValue)
         {
-            IntPtr intPtr_name = JNIEnv.NewString(name);
-            IntPtr intPtr_defaultValue = JNIEnv.NewString(defaultValue);
+            IntPtr native_name = JNIEnv.NewString(name);
+            IntPtr native_defaultValue = JNIEnv.NewString(defaultValue);
             try
             {
-                JniArgumentValue* arg0_ = stackalloc JniArgumentValue[2];
-                arg0_[0] = new JniArgumentValue(intPtr_name);
-                arg0_[1] = new JniArgumentValue(intPtr_defaultValue);
-                var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("withAction.(Ljava/lang/String;Ljava/lang/String;)Lcom/alsaro/ActionArgs;", this, arg0_);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+                __args[0] = new JniArgumentValue(native_name);
+                __args[1] = new JniArgumentValue(native_defaultValue);
+                var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("withAction.(Ljava/lang/String;Ljava/lang/String;)Lcom/alsaro/ActionArgs;", this, __args);
                 return global::Java.Lang.Object.GetObject<global::Com.Alsaro.ActionArgs>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(intPtr_name);
-                JNIEnv.DeleteLocalRef(intPtr_defaultValue);
+                JNIEnv.DeleteLocalRef(native_name);
+                JNIEnv.DeleteLocalRef(native_defaultValue);
             }
         }
 
@@ -185,20 +185,20 @@ namespace Com.Alsaro
         [Register("withAsset", "(Ljava/lang/String;Ljava/lang/String;)Lcom/alsaro/ActionArgs;", "GetWithAsset_Ljava_lang_String_Ljava_lang_String_Handler")]
         public unsafe virtual global::Com.Alsaro.ActionArgs WithAsset(string name, string defaultFilename)
         {
-            IntPtr intPtr_name = JNIEnv.NewString(name);
-            IntPtr intPtr_defaultFilename = JNIEnv.NewString(defaultFilename);
+            IntPtr native_name = JNIEnv.NewString(name);
+            IntPtr native_defaultFilename = JNIEnv.NewString(defaultFilename);
             try
             {
-                JniArgumentValue* arg0_ = stackalloc JniArgumentValue[2];
-                arg0_[0] = new JniArgumentValue(intPtr_name);
-                arg0_[1] = new JniArgumentValue(intPtr_defaultFilename);
-                var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("withAsset.(Ljava/lang/String;Ljava/lang/String;)Lcom/alsaro/ActionArgs;", this, arg0_);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+                __args[0] = new JniArgumentValue(native_name);
+                __args[1] = new JniArgumentValue(native_defaultFilename);
+                var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("withAsset.(Ljava/lang/String;Ljava/lang/String;)Lcom/alsaro/ActionArgs;", this, __args);
                 return global::Java.Lang.Object.GetObject<global::Com.Alsaro.ActionArgs>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(intPtr_name);
-                JNIEnv.DeleteLocalRef(intPtr_defaultFilename);
+                JNIEnv.DeleteLocalRef(native_name);
+                JNIEnv.DeleteLocalRef(native_defaultFilename);
             }
         }
 
@@ -223,20 +223,20 @@ namespace Com.Alsaro
         [Register("withColor", "(Ljava/lang/String;I)Lcom/alsaro/ActionArgs;", "GetWithColor_Ljava_lang_String_IHandler")]
         public unsafe virtual global::Com.Alsaro.ActionArgs WithColor(string name, int defaultValue)
         {
-            IntPtr intPtr_name = JNIEnv.NewString(name);
+            IntPtr native_name = JNIEnv.NewString(name);
             try
             {
-                JniArgumentValue* arg0_ = stackalloc JniArgumentValue[2];
-                arg0_[0] = new JniArgumentValue(intPtr_name);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+                __args[0] = new JniArgumentValue(native_name);
                 // The int default is passed by value, so only the name needs a local ref and a
                 // release.
-                arg0_[1] = new JniArgumentValue(defaultValue);
-                var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("withColor.(Ljava/lang/String;I)Lcom/alsaro/ActionArgs;", this, arg0_);
+                __args[1] = new JniArgumentValue(defaultValue);
+                var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("withColor.(Ljava/lang/String;I)Lcom/alsaro/ActionArgs;", this, __args);
                 return global::Java.Lang.Object.GetObject<global::Com.Alsaro.ActionArgs>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(intPtr_name);
+                JNIEnv.DeleteLocalRef(native_name);
             }
         }
 
@@ -259,20 +259,20 @@ namespace Com.Alsaro
         [Register("withFile", "(Ljava/lang/String;Ljava/lang/String;)Lcom/alsaro/ActionArgs;", "GetWithFile_Ljava_lang_String_Ljava_lang_String_Handler")]
         public unsafe virtual global::Com.Alsaro.ActionArgs WithFile(string name, string defaultFilename)
         {
-            IntPtr intPtr_name = JNIEnv.NewString(name);
-            IntPtr intPtr_defaultFilename = JNIEnv.NewString(defaultFilename);
+            IntPtr native_name = JNIEnv.NewString(name);
+            IntPtr native_defaultFilename = JNIEnv.NewString(defaultFilename);
             try
             {
-                JniArgumentValue* arg0_ = stackalloc JniArgumentValue[2];
-                arg0_[0] = new JniArgumentValue(intPtr_name);
-                arg0_[1] = new JniArgumentValue(intPtr_defaultFilename);
-                var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("withFile.(Ljava/lang/String;Ljava/lang/String;)Lcom/alsaro/ActionArgs;", this, arg0_);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+                __args[0] = new JniArgumentValue(native_name);
+                __args[1] = new JniArgumentValue(native_defaultFilename);
+                var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("withFile.(Ljava/lang/String;Ljava/lang/String;)Lcom/alsaro/ActionArgs;", this, __args);
                 return global::Java.Lang.Object.GetObject<global::Com.Alsaro.ActionArgs>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(intPtr_name);
-                JNIEnv.DeleteLocalRef(intPtr_defaultFilename);
+                JNIEnv.DeleteLocalRef(native_name);
+                JNIEnv.DeleteLocalRef(native_defaultFilename);
             }
         }
     }

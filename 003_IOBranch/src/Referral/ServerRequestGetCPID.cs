@@ -268,7 +268,7 @@ namespace IO.Branch.Referral
 				// The object's actual class is used rather than the interface, so method IDs
 				// resolve against the concrete implementation. Local references are valid only in
 				// the current JNI frame, which is why a global copy is kept.
-				IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) (object) this).Handle);
+				IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
 				this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 				JNIEnv.DeleteLocalRef (local_ref);
 			}

@@ -219,10 +219,9 @@ namespace IO.Branch.Referral {
 			return cb_onStateChanged_ZLio_branch_referral_BranchError_;
 		}
 
-		static void n_OnStateChanged_ZLio_branch_referral_BranchError_ (IntPtr jnienv, IntPtr native__this, bool native_changed, IntPtr native_error)
+		static void n_OnStateChanged_ZLio_branch_referral_BranchError_ (IntPtr jnienv, IntPtr native__this, bool changed, IntPtr native_error)
 		{
 			global::IO.Branch.Referral.Branch.IBranchReferralStateChangedListener __this = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.Branch.IBranchReferralStateChangedListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			var changed = native_changed;
 			var error = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.BranchError> (native_error, JniHandleOwnership.DoNotTransfer);
 			__this.OnStateChanged (changed, error);
 		}

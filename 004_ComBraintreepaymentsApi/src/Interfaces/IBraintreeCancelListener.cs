@@ -56,10 +56,9 @@ namespace Com.Braintreepayments.Api.Interfaces {
 			return cb_onCancel_I;
 		}
 
-		static void n_OnCancel_I (IntPtr jnienv, IntPtr native__this, int native_p0)
+		static void n_OnCancel_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			global::Com.Braintreepayments.Api.Interfaces.IBraintreeCancelListener __this = global::Java.Lang.Object.GetObject<global::Com.Braintreepayments.Api.Interfaces.IBraintreeCancelListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			var p0 = native_p0;
 			__this.OnCancel (p0);
 		}
 #pragma warning restore 0169

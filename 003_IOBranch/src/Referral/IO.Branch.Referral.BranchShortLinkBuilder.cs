@@ -171,8 +171,8 @@ namespace IO.Branch.Referral
 		static void n_GenerateShortUrl_Lio_branch_referral_Branch_BranchLinkCreateListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native__callback)
 		{
 			global::IO.Branch.Referral.BranchShortLinkBuilder __this = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.BranchShortLinkBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::IO.Branch.Referral.Branch.IBranchLinkCreateListener p0 = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.Branch.IBranchLinkCreateListener> (native__callback, JniHandleOwnership.DoNotTransfer);
-			__this.GenerateShortUrl (p0);
+			global::IO.Branch.Referral.Branch.IBranchLinkCreateListener _callback = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.Branch.IBranchLinkCreateListener> (native__callback, JniHandleOwnership.DoNotTransfer);
+			__this.GenerateShortUrl (_callback);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.branch.referral']/class[@name='BranchShortLinkBuilder']/method[@name='generateShortUrl' and count(parameter)=1 and parameter[1][@type='io.branch.referral.Branch.BranchLinkCreateListener']]"
@@ -202,10 +202,10 @@ namespace IO.Branch.Referral
 			global::IO.Branch.Referral.BranchShortLinkBuilder __this = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.BranchShortLinkBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// DoNotTransfer is used because the incoming string reference belongs to the Java
 			// caller and must not be freed here.
-			string p0 = JNIEnv.GetString (native_alias, JniHandleOwnership.DoNotTransfer);
+			string @alias = JNIEnv.GetString (native_alias, JniHandleOwnership.DoNotTransfer);
 			// The Java caller owns whatever a native method returns, so a fresh local reference is
 			// created for the result instead of handing back one the wrapper still manages.
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetAlias (p0));
+			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetAlias (@alias));
 			return __ret;
 		}
 
@@ -243,8 +243,8 @@ namespace IO.Branch.Referral
 		static IntPtr n_SetCampaign_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_campaign)
 		{
 			global::IO.Branch.Referral.BranchShortLinkBuilder __this = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.BranchShortLinkBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_campaign, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetCampaign (p0));
+			string campaign = JNIEnv.GetString (native_campaign, JniHandleOwnership.DoNotTransfer);
+			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetCampaign (campaign));
 			return __ret;
 		}
 
@@ -274,8 +274,8 @@ namespace IO.Branch.Referral
 		static IntPtr n_SetChannel_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_channel)
 		{
 			global::IO.Branch.Referral.BranchShortLinkBuilder __this = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.BranchShortLinkBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_channel, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetChannel (p0));
+			string channel = JNIEnv.GetString (native_channel, JniHandleOwnership.DoNotTransfer);
+			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetChannel (channel));
 			return __ret;
 		}
 
@@ -338,8 +338,8 @@ namespace IO.Branch.Referral
 		static IntPtr n_SetFeature_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_feature)
 		{
 			global::IO.Branch.Referral.BranchShortLinkBuilder __this = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.BranchShortLinkBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_feature, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetFeature (p0));
+			string feature = JNIEnv.GetString (native_feature, JniHandleOwnership.DoNotTransfer);
+			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetFeature (feature));
 			return __ret;
 		}
 
@@ -371,8 +371,8 @@ namespace IO.Branch.Referral
 			global::IO.Branch.Referral.BranchShortLinkBuilder __this = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.BranchShortLinkBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The JSONObject argument is wrapped, not copied. It still refers to the caller's Java
 			// object, which is not released here.
-			global::Org.Json.JSONObject p0 = global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (native_parameters, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetParameters (p0));
+			global::Org.Json.JSONObject parameters = global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (native_parameters, JniHandleOwnership.DoNotTransfer);
+			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetParameters (parameters));
 			return __ret;
 		}
 
@@ -402,8 +402,8 @@ namespace IO.Branch.Referral
 		static IntPtr n_SetStage_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_stage)
 		{
 			global::IO.Branch.Referral.BranchShortLinkBuilder __this = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.BranchShortLinkBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_stage, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetStage (p0));
+			string stage = JNIEnv.GetString (native_stage, JniHandleOwnership.DoNotTransfer);
+			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetStage (stage));
 			return __ret;
 		}
 
@@ -466,8 +466,8 @@ namespace IO.Branch.Referral
 		static void n_GenerateUrl_Lio_branch_referral_Branch_BranchLinkCreateListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native__callback)
 		{
 			global::IO.Branch.Referral.BranchShortLinkBuilder __this = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.BranchShortLinkBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::IO.Branch.Referral.Branch.IBranchLinkCreateListener p0 = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.Branch.IBranchLinkCreateListener> (native__callback, JniHandleOwnership.DoNotTransfer);
-			__this.GenerateUrl (p0);
+			global::IO.Branch.Referral.Branch.IBranchLinkCreateListener _callback = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.Branch.IBranchLinkCreateListener> (native__callback, JniHandleOwnership.DoNotTransfer);
+			__this.GenerateUrl (_callback);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.branch.referral']/class[@name='BranchShortLinkBuilder']/method[@name='generateUrl' and count(parameter)=1 and parameter[1][@type='io.branch.referral.Branch.BranchLinkCreateListener']]"
@@ -497,8 +497,8 @@ namespace IO.Branch.Referral
 		static void n_GenerateUrlInternal_Lio_branch_referral_Branch_BranchLinkCreateListener_Z (IntPtr jnienv, IntPtr native__this, IntPtr native__callback, bool isFromShareSheet)
 		{
 			global::IO.Branch.Referral.BranchShortLinkBuilder __this = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.BranchShortLinkBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::IO.Branch.Referral.Branch.IBranchLinkCreateListener p0 = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.Branch.IBranchLinkCreateListener> (native__callback, JniHandleOwnership.DoNotTransfer);
-			__this.GenerateUrlInternal (p0, isFromShareSheet);
+			global::IO.Branch.Referral.Branch.IBranchLinkCreateListener _callback = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.Branch.IBranchLinkCreateListener> (native__callback, JniHandleOwnership.DoNotTransfer);
+			__this.GenerateUrlInternal (_callback, isFromShareSheet);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.branch.referral']/class[@name='BranchShortLinkBuilder']/method[@name='generateUrlInternal' and count(parameter)=2 and parameter[1][@type='io.branch.referral.Branch.BranchLinkCreateListener'] and parameter[2][@type='boolean']]"

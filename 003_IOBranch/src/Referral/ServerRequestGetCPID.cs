@@ -119,8 +119,8 @@ namespace IO.Branch.Referral
 		static bool n_HandleErrors_Landroid_content_Context_ (IntPtr jnienv, IntPtr native__this, IntPtr native_context)
 		{
 			global::IO.Branch.Referral.ServerRequestGetCPID __this = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.ServerRequestGetCPID> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.HandleErrors (p0);
+			global::Android.Content.Context context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer)!;
+			bool __ret = __this.HandleErrors (context);
 			return __ret;
 		}
 #pragma warning restore 0169
@@ -153,8 +153,8 @@ namespace IO.Branch.Referral
 			global::IO.Branch.Referral.ServerRequestGetCPID __this = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.ServerRequestGetCPID> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The Java string is copied into a managed string. The JNI reference stays owned by
 			// the caller.
-			string? p1 = JNIEnv.GetString (native_causeMsg, JniHandleOwnership.DoNotTransfer)!;
-			__this.HandleFailure (statusCode, p1);
+			string? causeMsg = JNIEnv.GetString (native_causeMsg, JniHandleOwnership.DoNotTransfer)!;
+			__this.HandleFailure (statusCode, causeMsg);
 		}
 #pragma warning restore 0169
 
@@ -186,9 +186,9 @@ namespace IO.Branch.Referral
 		static void n_OnRequestSucceeded_Lio_branch_referral_ServerResponse_Lio_branch_referral_Branch_ (IntPtr jnienv, IntPtr native__this, IntPtr native_response, IntPtr native_branch)
 		{
 			global::IO.Branch.Referral.ServerRequestGetCPID __this = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.ServerRequestGetCPID> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::IO.Branch.Referral.ServerResponse? p0 = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.ServerResponse> (native_response, JniHandleOwnership.DoNotTransfer);
-			global::IO.Branch.Referral.Branch? p1 = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.Branch> (native_branch, JniHandleOwnership.DoNotTransfer);
-			__this.OnRequestSucceeded (p0!, p1!);
+			global::IO.Branch.Referral.ServerResponse? response = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.ServerResponse> (native_response, JniHandleOwnership.DoNotTransfer);
+			global::IO.Branch.Referral.Branch? branch = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.Branch> (native_branch, JniHandleOwnership.DoNotTransfer);
+			__this.OnRequestSucceeded (response!, branch!);
 		}
 #pragma warning restore 0169
 

@@ -171,8 +171,8 @@ namespace IO.Branch.Referral {
 		static bool n_HandleErrors_Landroid_content_Context_ (IntPtr jnienv, IntPtr native__this, IntPtr native_context)
 		{
 			global::IO.Branch.Referral.ServerRequestGetLATD __this = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.ServerRequestGetLATD> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer);
-			bool __result = __this.HandleErrors (p0);
+			global::Android.Content.Context context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer);
+			bool __result = __this.HandleErrors (context);
 			return __result;
 		}
 #pragma warning restore 0169
@@ -209,8 +209,8 @@ namespace IO.Branch.Referral {
 			global::IO.Branch.Referral.ServerRequestGetLATD __this = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.ServerRequestGetLATD> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// GetString reads the borrowed Java string into a managed string and leaves the
 			// reference with the caller.
-			string p1 = Android.Runtime.JNIEnv.GetString (native_causeMsg, JniHandleOwnership.DoNotTransfer);
-			__this.HandleFailure (statusCode, p1);
+			string causeMsg = Android.Runtime.JNIEnv.GetString (native_causeMsg, JniHandleOwnership.DoNotTransfer);
+			__this.HandleFailure (statusCode, causeMsg);
 		}
 #pragma warning restore 0169
 
@@ -244,9 +244,9 @@ namespace IO.Branch.Referral {
 		static void n_OnRequestSucceeded_Lio_branch_referral_ServerResponse_Lio_branch_referral_Branch_ (IntPtr jnienv, IntPtr native__this, IntPtr native_response, IntPtr native_branch)
 		{
 			global::IO.Branch.Referral.ServerRequestGetLATD __this = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.ServerRequestGetLATD> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::IO.Branch.Referral.ServerResponse p0 = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.ServerResponse> (native_response, JniHandleOwnership.DoNotTransfer);
-			global::IO.Branch.Referral.Branch p1 = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.Branch> (native_branch, JniHandleOwnership.DoNotTransfer);
-			__this.OnRequestSucceeded (p0, p1);
+			global::IO.Branch.Referral.ServerResponse response = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.ServerResponse> (native_response, JniHandleOwnership.DoNotTransfer);
+			global::IO.Branch.Referral.Branch branch = global::Java.Lang.Object.GetObject<global::IO.Branch.Referral.Branch> (native_branch, JniHandleOwnership.DoNotTransfer);
+			__this.OnRequestSucceeded (response, branch);
 		}
 #pragma warning restore 0169
 

@@ -26,7 +26,7 @@ namespace Example
 			// A Java-side listener handed to C#, called through the same interfaces.
 			var javaListener = Program.FromJava<IConversionDataListener> ("com/galrinix/RecordingListener");
 			javaListener.OnConversionDataLoaded (data.ToDictionary (kv => (string) kv.Key, kv => (string) kv.Value));
-			((IGalriNixTrackingRequestListener) Java.Lang.Object.GetObject<IGalriNixTrackingRequestListener> (javaListener.Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer)).OnTrackingRequestFailure ("offline");
+			Java.Lang.Object.GetObject<IGalriNixTrackingRequestListener> (javaListener.Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer).OnTrackingRequestFailure ("offline");
 			foreach (var call in (List<object>) Vm.Call (Program.JavaSide (javaListener), "getCalls.()Ljava/util/List;"))
 				Console.WriteLine ("Java listener got " + call);
 		}

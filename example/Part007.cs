@@ -89,7 +89,7 @@ namespace Example
 			var between = new List<string> ();
 			var it = Nodes.Between (doc.FirstChild, doc.LastChild).Iterator ();
 			while (it.HasNext)
-				between.Add (Describe (Java.Lang.Object.GetObject<Node> (((Java.Lang.Object) it.Next ()).Handle, JniHandleOwnership.DoNotTransfer)));
+				between.Add (Describe (Java.Lang.Object.GetObject<Node> (it.Next ().Handle, JniHandleOwnership.DoNotTransfer)));
 			Console.WriteLine ("Nodes.Between(first, last): " + string.Join (", ", between));
 			Console.WriteLine ("after:");
 			Dump (doc, "  ");
@@ -252,7 +252,7 @@ namespace Example
 				var inside = new List<Node> ();
 				var it = Nodes.Between (start, closer.Closer).Iterator ();
 				while (it.HasNext)
-					inside.Add (Java.Lang.Object.GetObject<Node> (((Java.Lang.Object) it.Next ()).Handle, JniHandleOwnership.DoNotTransfer));
+					inside.Add (Java.Lang.Object.GetObject<Node> (it.Next ().Handle, JniHandleOwnership.DoNotTransfer));
 				foreach (var n in inside)
 					mark.AppendChild (n);
 				start.InsertAfter (mark);

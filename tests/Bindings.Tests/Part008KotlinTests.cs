@@ -98,7 +98,7 @@ namespace Bindings.Tests
 			Assert.Equal ("a#b#", digits.CollapseFrom ("a12b3", '#'));
 			Assert.Equal (2, digits.Negate ().CountIn ("a12b3"));
 			Assert.Equal ("x=1;y=null", Joiner.On (';').UseForNull ("null").WithKeyValueSeparator ("=").Join (new Dictionary<object, object> { ["x"] = 1, ["y"] = null }));
-			Assert.Equal ("P{a=1, b}", MoreObjects.InvokeToStringHelper ("P").Add ("a", 1).AddValue ((Java.Lang.Object) new Java.Lang.String ("b")).ToString ());
+			Assert.Equal ("P{a=1, b}", MoreObjects.InvokeToStringHelper ("P").Add ("a", 1).AddValue (new Java.Lang.String ("b")).ToString ());
 			var up = new Upper ();
 			Assert.Equal ("abc", up.Reverse ().Convert (up.Convert (new Java.Lang.String ("abc"))).ToString ());
 			Assert.True (Predicates.Not (Predicates.EqualTo (new Java.Lang.String ("a"))).Apply (new Java.Lang.String ("b")));

@@ -269,7 +269,7 @@ namespace Example
 			}
 		}
 
-		class CountTexts : Java.Lang.Object, IPostProcessor
+		class CountBlocks : Java.Lang.Object, IPostProcessor
 		{
 			public Node Process (Node document)
 			{
@@ -302,7 +302,7 @@ namespace Example
 		public static void Job6 (string [] input)
 		{
 			var md = Md (input, "Intro with ==marked *text*== here.\n\n::: note\nInside the **note**\n:::\n\n# After");
-			var parser = Parser.InvokeBuilder ().Extensions (Iterable (new NotesExtension ())).PostProcessor (new CountTexts ()).Build ();
+			var parser = Parser.InvokeBuilder ().Extensions (Iterable (new NotesExtension ())).PostProcessor (new CountBlocks ()).Build ();
 			Console.WriteLine ("parse:");
 			var doc = parser.Parse (md);
 			Dump (doc, "  ");
@@ -365,7 +365,7 @@ namespace Example
 			public override void ConfigureParser (Parser.Builder builder)
 			{
 				Console.WriteLine ("  C# plugin: configureParser");
-				builder.PostProcessor (new CountTexts ());
+				builder.PostProcessor (new CountBlocks ());
 			}
 			public override void ConfigureTheme (IO.Norvinia.Markwon.Core.MarkwonTheme.Builder builder) { Console.WriteLine ("  C# plugin: configureTheme"); builder.LinkColor (unchecked ((int) 0xFFFF0000)); }
 		}

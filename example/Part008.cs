@@ -132,7 +132,7 @@ namespace Example
 					Console.WriteLine ($"  rebuilt: {AsmType.GetMethodDescriptor (ret, args)}; load opcodes [{string.Join (", ", args.Select (a => a.GetOpcode (21)))}]");
 				} else {
 					var t = AsmType.GetType (d);
-					Console.WriteLine ($"type {d}: sort {t.Sort} class {t.ClassName} internal {t.InternalName} size {t.Size}" + (t.Sort == 9 ? $" dims {t.Dimensions} element {t.ElementType.ClassName}" : ""));
+					Console.WriteLine ($"type {d}: sort {t.Sort} class {t.ClassName} internal {t.InternalName} size {t.Size}" + (t.Sort == AsmType.Array ? $" dims {t.Dimensions} element {t.ElementType.ClassName}" : ""));
 				}
 			}
 			Console.WriteLine ($"object type java/lang/String: {AsmType.GetObjectType ("java/lang/String").Descriptor}; INT_TYPE: {AsmType.IntType.ClassName}");

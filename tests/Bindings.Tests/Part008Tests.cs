@@ -125,7 +125,7 @@ namespace Bindings.Tests
 			Assert.Equal (4 << 2 | 1, AsmType.GetArgumentsAndReturnSizes (d));
 			Assert.Equal (d, AsmType.GetMethodDescriptor (AsmType.GetReturnType (d), AsmType.GetArgumentTypes (d)));
 			var array = AsmType.GetType ("[[D");
-			Assert.Equal ((9, 2, "double"), (array.Sort, array.Dimensions, array.ElementType.ClassName));
+			Assert.Equal ((AsmType.Array, 2, "double"), (array.Sort, array.Dimensions, array.ElementType.ClassName));
 			Assert.Equal (24, AsmType.LongType.GetOpcode (21) + AsmType.IntType.Size + 1);
 			Assert.Throws<Java.Lang.IllegalArgumentException> (() => AsmType.GetType ("Q"));
 		}
@@ -164,7 +164,7 @@ namespace Bindings.Tests
 			Assert.Equal ("[0;*", path.ToString ());
 			var bound = TypeReference.NewTypeParameterBoundReference (TypeReference.MethodTypeParameterBound, 2, 1);
 			var back = new TypeReference (bound.Value);
-			Assert.Equal ((18, 2, 1), (back.Sort, back.TypeParameterIndex, back.TypeParameterBoundIndex));
+			Assert.Equal ((TypeReference.MethodTypeParameterBound, 2, 1), (back.Sort, back.TypeParameterIndex, back.TypeParameterBoundIndex));
 			Assert.Equal (-1, TypeReference.NewSuperTypeReference (-1).SuperTypeIndex);
 			Assert.Throws<Java.Lang.IllegalArgumentException> (() => TypePath.FromString ("0*"));
 		}

@@ -44,10 +44,10 @@ namespace IO.Norvinia.Markwon.Syntax
 
 				// Starting with GetType() rather than this class means a managed subclass gets its
 				// own Java peer type built.
-				var __id = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// The handle must be set before FinishCreateInstance, so that Java calls made
 				// during construction can resolve back to this object.
-				SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
@@ -105,9 +105,9 @@ namespace IO.Norvinia.Markwon.Syntax
 		}
 		public string Highlight (string info, string code)
 		{
-			global::Java.Lang.ICharSequence llVal = HighlightFormatted (info, code);
+			global::Java.Lang.ICharSequence highlighted = HighlightFormatted (info, code);
 			// A null Java result passes through as null rather than an empty string.
-			string rsVal = llVal != null ? llVal.ToString () : null;
+			string rsVal = highlighted != null ? highlighted.ToString () : null;
 			return rsVal;
 		}
 		

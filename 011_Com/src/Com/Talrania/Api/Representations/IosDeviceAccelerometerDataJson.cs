@@ -26,10 +26,10 @@ namespace Com.Talrania.Api.Representations {
 			try {
 				// GetType() is passed rather than this class so that a managed subclass gets its
 				// own Java peer type created, not the base Java class.
-				var __id = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// TransferLocalRef hands the new local reference to this wrapper, which promotes
 				// and owns it; the caller must not delete it afterwards.
-				SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				// The Java no-argument constructor runs only now, after the handle is bound, so
 				// any callback it makes into managed code finds this instance.
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);

@@ -25,9 +25,9 @@ namespace Com.Talrania.Api.Representations {
 
 			try {
 				// Passing GetType() lets a managed subclass create its own Java peer type.
-				var __id = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// The new local reference now belongs to this wrapper.
-				SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				// Runs the Java constructor only after binding, so callbacks during construction
 				// reach this instance.
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);

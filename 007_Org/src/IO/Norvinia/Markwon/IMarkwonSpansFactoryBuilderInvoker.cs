@@ -116,7 +116,7 @@ namespace IO.Norvinia.Markwon {
 			IMarkwonSpansFactoryBuilder __this = global::Java.Lang.Object.GetObject<IMarkwonSpansFactoryBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Class p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::IO.Norvinia.Markwon.ISpanFactory p1 = global::Java.Lang.Object.GetObject<global::IO.Norvinia.Markwon.ISpanFactory> (native_p1, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle ( (global::IO.Norvinia.Markwon.IMarkwonSpansFactoryBuilder) __this.AddFactory (p0, p1));
+			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.AddFactory (p0, p1));
 			return __ret;
 		}
 
@@ -154,7 +154,7 @@ namespace IO.Norvinia.Markwon {
 			IMarkwonSpansFactoryBuilder __this = global::Java.Lang.Object.GetObject<IMarkwonSpansFactoryBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Class p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::IO.Norvinia.Markwon.ISpanFactory p1 = global::Java.Lang.Object.GetObject<global::IO.Norvinia.Markwon.ISpanFactory> (native_p1, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle ( (global::IO.Norvinia.Markwon.IMarkwonSpansFactoryBuilder) __this.AppendFactory (p0, p1));
+			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.AppendFactory (p0, p1));
 			return __ret;
 		}
 #pragma warning restore 0169
@@ -217,7 +217,7 @@ namespace IO.Norvinia.Markwon {
 		{
 			IMarkwonSpansFactoryBuilder __this = global::Java.Lang.Object.GetObject<IMarkwonSpansFactoryBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Class p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle ( (global::IO.Norvinia.Markwon.ISpanFactory) __this.GetFactory (p0));
+			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetFactory (p0));
 			return __ret;
 		}
 #pragma warning restore 0169
@@ -251,7 +251,7 @@ namespace IO.Norvinia.Markwon {
 			IMarkwonSpansFactoryBuilder __this = global::Java.Lang.Object.GetObject<IMarkwonSpansFactoryBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Class p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::IO.Norvinia.Markwon.ISpanFactory p1 = global::Java.Lang.Object.GetObject<global::IO.Norvinia.Markwon.ISpanFactory> (native_p1, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle ( (global::IO.Norvinia.Markwon.IMarkwonSpansFactoryBuilder) __this.PrependFactory (p0, p1));
+			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PrependFactory (p0, p1));
 			return __ret;
 		}
 #pragma warning restore 0169
@@ -283,7 +283,7 @@ namespace IO.Norvinia.Markwon {
 		{
 			IMarkwonSpansFactoryBuilder __this = global::Java.Lang.Object.GetObject<IMarkwonSpansFactoryBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Class p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle ( (global::IO.Norvinia.Markwon.ISpanFactory) __this.RequireFactory (p0));
+			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.RequireFactory (p0));
 			return __ret;
 		}
 #pragma warning restore 0169
@@ -317,7 +317,7 @@ namespace IO.Norvinia.Markwon {
 			IMarkwonSpansFactoryBuilder __this = global::Java.Lang.Object.GetObject<IMarkwonSpansFactoryBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Class p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::IO.Norvinia.Markwon.ISpanFactory p1 = global::Java.Lang.Object.GetObject<global::IO.Norvinia.Markwon.ISpanFactory> (native_p1, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle ( (global::IO.Norvinia.Markwon.IMarkwonSpansFactoryBuilder) __this.SetFactory (p0, p1));
+			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetFactory (p0, p1));
 			return __ret;
 		}
 #pragma warning restore 0169

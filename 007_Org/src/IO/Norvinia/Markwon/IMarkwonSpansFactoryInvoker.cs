@@ -94,7 +94,7 @@ namespace IO.Norvinia.Markwon {
 		{
 			IMarkwonSpansFactory __this = global::Java.Lang.Object.GetObject<IMarkwonSpansFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Class p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle ( (global::IO.Norvinia.Markwon.ISpanFactory) __this.Get (p0));
+			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Get (p0));
 			return __ret;
 		}
 
@@ -126,7 +126,7 @@ namespace IO.Norvinia.Markwon {
 		{
 			IMarkwonSpansFactory __this = global::Java.Lang.Object.GetObject<IMarkwonSpansFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Class p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle ( (global::IO.Norvinia.Markwon.ISpanFactory) __this.Require (p0));
+			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Require (p0));
 			return __ret;
 		}
 

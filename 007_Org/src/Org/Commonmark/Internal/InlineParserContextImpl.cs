@@ -81,7 +81,7 @@ namespace Org.Commonmark.Internal {
       // The marshalling delegate is built on first request and reused for every later
       // registration.
       if (cb_getCustomDelimiterProcessors == null)
-        cb_getCustomDelimiterProcessors = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PP_L (n_GetCustomDelimiterProcessors));
+        cb_getCustomDelimiterProcessors = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetCustomDelimiterProcessors));
       return cb_getCustomDelimiterProcessors;
     }
 
@@ -112,7 +112,7 @@ namespace Org.Commonmark.Internal {
     static Delegate GetGetLinkReferenceDefinition_Ljava_lang_String_Handler ()
     {
       if (cb_getLinkReferenceDefinition_Ljava_lang_String_ == null)
-        cb_getLinkReferenceDefinition_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPL_L (n_GetLinkReferenceDefinition_Ljava_lang_String_));
+        cb_getLinkReferenceDefinition_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_GetLinkReferenceDefinition_Ljava_lang_String_));
       return cb_getLinkReferenceDefinition_Ljava_lang_String_;
     }
 

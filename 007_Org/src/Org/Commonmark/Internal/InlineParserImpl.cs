@@ -111,7 +111,7 @@ namespace Org.Commonmark.Internal {
     {
       // The delegate is created once on first registration and cached afterwards.
       if (cb_parse_Lorg_commonmark_parser_SourceLines_Lorg_commonmark_node_Node_ == null)
-        cb_parse_Lorg_commonmark_parser_SourceLines_Lorg_commonmark_node_Node_ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPLL_V (n_Parse_Lorg_commonmark_parser_SourceLines_Lorg_commonmark_node_Node_));
+        cb_parse_Lorg_commonmark_parser_SourceLines_Lorg_commonmark_node_Node_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_Parse_Lorg_commonmark_parser_SourceLines_Lorg_commonmark_node_Node_));
       return cb_parse_Lorg_commonmark_parser_SourceLines_Lorg_commonmark_node_Node_;
     }
 
@@ -144,7 +144,7 @@ namespace Org.Commonmark.Internal {
     static Delegate GetScannerHandler ()
     {
       if (cb_scanner == null)
-        cb_scanner = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PP_L (n_Scanner));
+        cb_scanner = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_Scanner));
       return cb_scanner;
     }
 

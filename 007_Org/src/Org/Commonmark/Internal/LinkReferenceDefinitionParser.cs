@@ -65,7 +65,7 @@ namespace Org.Commonmark.Internal {
     {
       // The marshalling delegate is built on first request and reused afterwards.
       if (cb_addSourceSpan_Lorg_commonmark_node_SourceSpan_ == null)
-        cb_addSourceSpan_Lorg_commonmark_node_SourceSpan_ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPL_V (n_AddSourceSpan_Lorg_commonmark_node_SourceSpan_));
+        cb_addSourceSpan_Lorg_commonmark_node_SourceSpan_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_AddSourceSpan_Lorg_commonmark_node_SourceSpan_));
       return cb_addSourceSpan_Lorg_commonmark_node_SourceSpan_;
     }
 
@@ -95,7 +95,7 @@ namespace Org.Commonmark.Internal {
     static Delegate GetParse_Lorg_commonmark_parser_SourceLine_Handler ()
     {
       if (cb_parse_Lorg_commonmark_parser_SourceLine_ == null)
-        cb_parse_Lorg_commonmark_parser_SourceLine_ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPL_V (n_Parse_Lorg_commonmark_parser_SourceLine_));
+        cb_parse_Lorg_commonmark_parser_SourceLine_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_Parse_Lorg_commonmark_parser_SourceLine_));
       return cb_parse_Lorg_commonmark_parser_SourceLine_;
     }
 

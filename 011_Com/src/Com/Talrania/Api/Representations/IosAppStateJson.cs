@@ -769,7 +769,7 @@ namespace Com.Talrania.Api.Representations {
 			get {
 				const string __id = "motion.Ljava/util/List;";
 				var __rm = _members.InstanceFields.GetObjectValue (__id, this);
-				return (System.Collections.IList)global::Android.Runtime.JavaList.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				const string __id = "motion.Ljava/util/List;";
@@ -792,7 +792,7 @@ namespace Com.Talrania.Api.Representations {
 			get {
 				const string __id = "networkAddresses.Ljava/util/List;";
 				var __rm = _members.InstanceFields.GetObjectValue (__id, this);
-				return (System.Collections.IList)global::Android.Runtime.JavaList.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				const string __id = "networkAddresses.Ljava/util/List;";
@@ -834,7 +834,7 @@ namespace Com.Talrania.Api.Representations {
 			get {
 				const string __id = "rawAccelerometer.Ljava/util/List;";
 				var __rm = _members.InstanceFields.GetObjectValue (__id, this);
-				return (System.Collections.IList)global::Android.Runtime.JavaList.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				const string __id = "rawAccelerometer.Ljava/util/List;";
@@ -855,7 +855,7 @@ namespace Com.Talrania.Api.Representations {
 			get {
 				const string __id = "rawGyro.Ljava/util/List;";
 				var __rm = _members.InstanceFields.GetObjectValue (__id, this);
-				return (System.Collections.IList)global::Android.Runtime.JavaList.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				const string __id = "rawGyro.Ljava/util/List;";
@@ -876,7 +876,7 @@ namespace Com.Talrania.Api.Representations {
 			get {
 				const string __id = "rawMagnetometer.Ljava/util/List;";
 				var __rm = _members.InstanceFields.GetObjectValue (__id, this);
-				return (System.Collections.IList)global::Android.Runtime.JavaList.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				const string __id = "rawMagnetometer.Ljava/util/List;";
@@ -920,7 +920,7 @@ namespace Com.Talrania.Api.Representations {
 			get {
 				const string __id = "windowRootViewControllerTitles.Ljava/util/List;";
 				var __rm = _members.InstanceFields.GetObjectValue (__id, this);
-				return (System.Collections.IList)global::Android.Runtime.JavaList.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				const string __id = "windowRootViewControllerTitles.Ljava/util/List;";

@@ -98,8 +98,7 @@ namespace Org.Commonmark.Renderer {
 			__args [0] = new JValue (p0);
 			// TransferLocalRef lets GetString release the local reference after copying the text
 			// into a managed string.
-			var __rm = JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_render_Lorg_commonmark_node_Node_, __args), JniHandleOwnership.TransferLocalRef);
-			return __rm;
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_render_Lorg_commonmark_node_Node_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_render_Lorg_commonmark_node_Node_Ljava_lang_Appendable_;

@@ -75,8 +75,7 @@ namespace Org.Commonmark.Internal.Inline {
 			global::Org.Commonmark.Internal.Inline.BackslashInlineParser __this = global::Java.Lang.Object.GetObject<global::Org.Commonmark.Internal.Inline.BackslashInlineParser> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Org.Commonmark.Internal.Inline.IInlineParserState inlineParserState = global::Java.Lang.Object.GetObject<global::Org.Commonmark.Internal.Inline.IInlineParserState> (native_inlineParserState, JniHandleOwnership.DoNotTransfer);
 			global::Org.Commonmark.Internal.Inline.ParsedInline __ret = __this.TryParse (inlineParserState);
-			IntPtr __retval = JNIEnv.ToLocalJniHandle (__ret);
-			return __retval;
+			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
 

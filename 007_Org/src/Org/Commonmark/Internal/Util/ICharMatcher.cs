@@ -57,10 +57,9 @@ namespace Org.Commonmark.Internal.Util {
 			return cb_matches_C;
 		}
 
-		static bool n_Matches_C (IntPtr jnienv, IntPtr native__this, char native_c)
+		static bool n_Matches_C (IntPtr jnienv, IntPtr native__this, char c)
 		{
 			global::Org.Commonmark.Internal.Util.ICharMatcher __this = global::Java.Lang.Object.GetObject<global::Org.Commonmark.Internal.Util.ICharMatcher> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			var c = native_c;
 			var __ret = __this.Matches (c);
 			return __ret;
 		}

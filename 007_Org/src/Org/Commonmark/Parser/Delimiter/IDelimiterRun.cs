@@ -170,10 +170,9 @@ namespace Org.Commonmark.Parser.Delimiter {
 			return cb_getClosers_I;
 		}
 
-		static IntPtr n_GetClosers_I (IntPtr jnienv, IntPtr native__this, int native_length)
+		static IntPtr n_GetClosers_I (IntPtr jnienv, IntPtr native__this, int length)
 		{
 			global::Org.Commonmark.Parser.Delimiter.IDelimiterRun __this = global::Java.Lang.Object.GetObject<global::Org.Commonmark.Parser.Delimiter.IDelimiterRun> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			var length = native_length;
 			var __ret = __this.GetClosers (length);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
@@ -199,10 +198,9 @@ namespace Org.Commonmark.Parser.Delimiter {
 			return cb_getOpeners_I;
 		}
 
-		static IntPtr n_GetOpeners_I (IntPtr jnienv, IntPtr native__this, int native_length)
+		static IntPtr n_GetOpeners_I (IntPtr jnienv, IntPtr native__this, int length)
 		{
 			global::Org.Commonmark.Parser.Delimiter.IDelimiterRun __this = global::Java.Lang.Object.GetObject<global::Org.Commonmark.Parser.Delimiter.IDelimiterRun> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			var length = native_length;
 			var __ret = __this.GetOpeners (length);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}

@@ -89,11 +89,9 @@ namespace Org.Commonmark.Renderer.Html {
 			JValue* __args = stackalloc JValue [1];
 			// A null context is passed to Java as a null reference.
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			global::Org.Commonmark.Renderer.INodeRenderer __rsval;
 			// The Java method returns NodeRenderer, which is wrapped as INodeRenderer. The wrapper
 			// takes over the local reference.
-			__rsval = global::Java.Lang.Object.GetObject<global::Org.Commonmark.Renderer.INodeRenderer> (JNIEnv.CallObjectMethod  (Handle, id_create_Lorg_commonmark_renderer_html_HtmlNodeRendererContext_, __args), JniHandleOwnership.TransferLocalRef);
-			return __rsval;
+			return global::Java.Lang.Object.GetObject<global::Org.Commonmark.Renderer.INodeRenderer> (JNIEnv.CallObjectMethod  (Handle, id_create_Lorg_commonmark_renderer_html_HtmlNodeRendererContext_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 	}

@@ -96,8 +96,7 @@ namespace Org.Commonmark.Renderer.Text {
 			__args [0] = new JValue (p0);
 			// TransferLocalRef gives the returned local reference to the wrapper; an existing
 			// managed peer is reused if one is registered for that object.
-			var __rsval = global::Java.Lang.Object.GetObject<global::Org.Commonmark.Renderer.INodeRenderer> (JNIEnv.CallObjectMethod (Handle, id_create_Lorg_commonmark_renderer_text_TextContentNodeRendererContext_, __args), JniHandleOwnership.TransferLocalRef);
-			return __rsval;
+			return global::Java.Lang.Object.GetObject<global::Org.Commonmark.Renderer.INodeRenderer> (JNIEnv.CallObjectMethod (Handle, id_create_Lorg_commonmark_renderer_text_TextContentNodeRendererContext_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static readonly JniPeerMembers _members =  new XAPeerMembers ("org/commonmark/renderer/text/TextContentNodeRendererFactory", typeof (ITextContentNodeRendererFactoryInvoker));

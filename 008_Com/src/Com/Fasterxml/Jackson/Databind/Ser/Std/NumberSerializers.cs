@@ -1,42 +1,32 @@
+#pragma warning disable 1591
+
+using System;
 using Android.Runtime;
 using Java.Interop;
-using System;
 
-namespace Com.Fasterxml.Jackson.Databind.Ser.Std
-{
-	#region ..NumberSerializers
+namespace Com.Fasterxml.Jackson.Databind.Ser.Std {
 
-	public partial class NumberSerializers : Java.Lang.Object
-	{
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.fasterxml.jackson.databind.ser.std']/class[@name='NumberSerializers']"
+	[global::Android.Runtime.Register ("com/fasterxml/jackson/databind/ser/std/NumberSerializers", DoNotGenerateAcw=true)]
+	public partial class NumberSerializers : global::Java.Lang.Object {
 
-		/// <summary>
-		/// Shared JNI member table for NumberSerializers lookups.
-		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/fasterxml/jackson/databind/ser/std/NumberSerializers", typeof (NumberSerializers));
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.fasterxml.jackson.databind.ser.std']/class[@name='NumberSerializers']/constructor[@name='NumberSerializers' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		protected unsafe NumberSerializers () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// Skip creation when the peer wraps an existing Java object.
+			if (Handle != IntPtr.Zero)
+				return;
 
-		internal static new IntPtr class_ref {
-			get {
-				return _members.JniPeerType.PeerReference.Handle;
+			try {
+				// Start, attach the handle, then finish; that order lets subclasses get their own
+				// Java peer.
+				JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+			} finally {
 			}
 		}
 
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
-		/// <summary>
-		/// Wraps an existing Java reference; transfer sets who releases it.
-		/// </summary>
-		protected NumberSerializers (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
-
-	#endregion
 }

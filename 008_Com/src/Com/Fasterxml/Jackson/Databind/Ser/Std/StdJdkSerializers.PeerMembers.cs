@@ -1,0 +1,39 @@
+using Android.Runtime;
+using Java.Interop;
+using System;
+
+namespace Com.Fasterxml.Jackson.Databind.Ser.Std
+{
+	#region ..StdJdkSerializers
+
+	public partial class StdJdkSerializers : Java.Lang.Object
+	{
+
+		/// <summary>
+		/// Shared JNI member table for StdJdkSerializers, used by the static All call.
+		/// </summary>
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/fasterxml/jackson/databind/ser/std/StdJdkSerializers", typeof (StdJdkSerializers));
+
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected StdJdkSerializers (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+
+	#endregion
+}

@@ -186,10 +186,10 @@ namespace Com.Fasterxml.Jackson.Core.Util {
 		/// Entry point for Java when a .NET subclass overrides _withSpaces; the returned printer
 		/// goes back as a new local ref.
 		/// </summary>
-		static IntPtr n__withSpaces_Z (IntPtr jnienv, IntPtr __this, bool state)
+		static IntPtr n__withSpaces_Z (IntPtr jnienv, IntPtr native__this, bool state)
 		{
-			global::Com.Fasterxml.Jackson.Core.Util.DefaultPrettyPrinter __this_typed = Java.Lang.Object.GetObject<global::Com.Fasterxml.Jackson.Core.Util.DefaultPrettyPrinter> (jnienv, __this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this_typed._withSpaces (state));
+			global::Com.Fasterxml.Jackson.Core.Util.DefaultPrettyPrinter __this = Java.Lang.Object.GetObject<global::Com.Fasterxml.Jackson.Core.Util.DefaultPrettyPrinter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this._withSpaces (state));
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.fasterxml.jackson.core.util']/class[@name='DefaultPrettyPrinter']/method[@name='_withSpaces' and count(parameter)=1 and parameter[1][@type='boolean']]"
@@ -218,10 +218,10 @@ namespace Com.Fasterxml.Jackson.Core.Util {
 		/// <summary>
 		/// Lets Java reach a .NET override of createInstance through the same virtual slot.
 		/// </summary>
-		static IntPtr n_CreateInstance (IntPtr jnienv, IntPtr __this)
+		static IntPtr n_CreateInstance (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Fasterxml.Jackson.Core.Util.DefaultPrettyPrinter __this_typed = Java.Lang.Object.GetObject<global::Com.Fasterxml.Jackson.Core.Util.DefaultPrettyPrinter> (jnienv, __this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this_typed.CreateInstance ());
+			global::Com.Fasterxml.Jackson.Core.Util.DefaultPrettyPrinter __this = Java.Lang.Object.GetObject<global::Com.Fasterxml.Jackson.Core.Util.DefaultPrettyPrinter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.CreateInstance ());
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.fasterxml.jackson.core.util']/class[@name='DefaultPrettyPrinter']/method[@name='createInstance' and count(parameter)=0]"
@@ -247,11 +247,11 @@ namespace Com.Fasterxml.Jackson.Core.Util {
 		/// <summary>
 		/// The string argument is borrowed from Java and copied; the Java caller still owns it.
 		/// </summary>
-		static IntPtr n_WithRootSeparator_Ljava_lang_String_ (IntPtr jnienv, IntPtr __this, IntPtr native_rootSeparator)
+		static IntPtr n_WithRootSeparator_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_rootSeparator)
 		{
-			global::Com.Fasterxml.Jackson.Core.Util.DefaultPrettyPrinter __this_typed = Java.Lang.Object.GetObject<global::Com.Fasterxml.Jackson.Core.Util.DefaultPrettyPrinter> (jnienv, __this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Fasterxml.Jackson.Core.Util.DefaultPrettyPrinter __this = Java.Lang.Object.GetObject<global::Com.Fasterxml.Jackson.Core.Util.DefaultPrettyPrinter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string rootSeparator = JNIEnv.GetString (native_rootSeparator, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this_typed.WithRootSeparator (rootSeparator));
+			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.WithRootSeparator (rootSeparator));
 			return __ret;
 		}
 
@@ -280,12 +280,12 @@ namespace Com.Fasterxml.Jackson.Core.Util {
 			return cb_withSeparators_Lcom_fasterxml_jackson_core_util_Separators_;
 		}
 
-		static IntPtr n_WithSeparators_Lcom_fasterxml_jackson_core_util_Separators_ (IntPtr jnienv, IntPtr __this, IntPtr native_separators)
+		static IntPtr n_WithSeparators_Lcom_fasterxml_jackson_core_util_Separators_ (IntPtr jnienv, IntPtr native__this, IntPtr native_separators)
 		{
-			global::Com.Fasterxml.Jackson.Core.Util.DefaultPrettyPrinter __this_typed = Java.Lang.Object.GetObject<global::Com.Fasterxml.Jackson.Core.Util.DefaultPrettyPrinter> (jnienv, __this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Fasterxml.Jackson.Core.Util.DefaultPrettyPrinter __this = Java.Lang.Object.GetObject<global::Com.Fasterxml.Jackson.Core.Util.DefaultPrettyPrinter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// Borrowed ref: the wrapper must not delete the caller's reference.
 			global::Com.Fasterxml.Jackson.Core.Util.Separators separators = global::Java.Lang.Object.GetObject<global::Com.Fasterxml.Jackson.Core.Util.Separators> (native_separators, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this_typed.WithSeparators (separators));
+			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.WithSeparators (separators));
 			return __ret;
 		}
 
@@ -316,10 +316,10 @@ namespace Com.Fasterxml.Jackson.Core.Util {
 		/// Native callbacks for the no-argument variants; each returns the printer that Java
 		/// receives.
 		/// </summary>
-		static IntPtr n_WithSpacesInObjectEntries (IntPtr jnienv, IntPtr __this)
+		static IntPtr n_WithSpacesInObjectEntries (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Fasterxml.Jackson.Core.Util.DefaultPrettyPrinter __this_typed = Java.Lang.Object.GetObject<global::Com.Fasterxml.Jackson.Core.Util.DefaultPrettyPrinter> (jnienv, __this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this_typed.WithSpacesInObjectEntries ());
+			global::Com.Fasterxml.Jackson.Core.Util.DefaultPrettyPrinter __this = Java.Lang.Object.GetObject<global::Com.Fasterxml.Jackson.Core.Util.DefaultPrettyPrinter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.WithSpacesInObjectEntries ());
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.fasterxml.jackson.core.util']/class[@name='DefaultPrettyPrinter']/method[@name='withSpacesInObjectEntries' and count(parameter)=0]"
@@ -342,10 +342,10 @@ namespace Com.Fasterxml.Jackson.Core.Util {
 			return cb_withoutSpacesInObjectEntries;
 		}
 
-		static IntPtr n_WithoutSpacesInObjectEntries (IntPtr jnienv, IntPtr __this)
+		static IntPtr n_WithoutSpacesInObjectEntries (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.Fasterxml.Jackson.Core.Util.DefaultPrettyPrinter __this_typed = Java.Lang.Object.GetObject<global::Com.Fasterxml.Jackson.Core.Util.DefaultPrettyPrinter> (jnienv, __this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this_typed.WithoutSpacesInObjectEntries ());
+			global::Com.Fasterxml.Jackson.Core.Util.DefaultPrettyPrinter __this = Java.Lang.Object.GetObject<global::Com.Fasterxml.Jackson.Core.Util.DefaultPrettyPrinter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.WithoutSpacesInObjectEntries ());
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.fasterxml.jackson.core.util']/class[@name='DefaultPrettyPrinter']/method[@name='withoutSpacesInObjectEntries' and count(parameter)=0]"
@@ -491,10 +491,10 @@ namespace Com.Fasterxml.Jackson.Core.Util {
 			/// Java callback for isInline, so a .NET override of IsInline is honoured when called
 			/// from Java.
 			/// </summary>
-			static bool n_IsInline (IntPtr jnienv, IntPtr __this)
+			static bool n_IsInline (IntPtr jnienv, IntPtr native__this)
 			{
-				global::Com.Fasterxml.Jackson.Core.Util.DefaultPrettyPrinter.NopIndenter __this_typed = Java.Lang.Object.GetObject<global::Com.Fasterxml.Jackson.Core.Util.DefaultPrettyPrinter.NopIndenter> (jnienv, __this, JniHandleOwnership.DoNotTransfer);
-				return __this_typed.IsInline;
+				global::Com.Fasterxml.Jackson.Core.Util.DefaultPrettyPrinter.NopIndenter __this = Java.Lang.Object.GetObject<global::Com.Fasterxml.Jackson.Core.Util.DefaultPrettyPrinter.NopIndenter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				return __this.IsInline;
 			}
 
 			public virtual unsafe bool IsInline {

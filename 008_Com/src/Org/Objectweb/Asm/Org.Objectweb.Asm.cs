@@ -374,8 +374,7 @@ namespace Org.Objectweb.Asm {
 			global::Org.Objectweb.Asm.AnnotationVisitor __ret = __this.VisitAnnotation (descriptor, visible);
 			// The result goes back to Java as a new local reference. A null visitor becomes a zero
 			// handle, which tells the caller the annotation is not wanted.
-			IntPtr __retVal = JNIEnv.ToLocalJniHandle (__ret);
-			return __retVal;
+			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
 
@@ -499,8 +498,7 @@ namespace Org.Objectweb.Asm {
 			string descriptor = JNIEnv.GetString (native_descriptor, JniHandleOwnership.DoNotTransfer);
 			global::Org.Objectweb.Asm.AnnotationVisitor __ret = __this.VisitTypeAnnotation (typeRef, typePath, descriptor, visible);
 			// As with VisitAnnotation, a null result reaches Java as a zero handle.
-			IntPtr __retVal = JNIEnv.ToLocalJniHandle (__ret);
-			return __retVal;
+			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
 

@@ -50,8 +50,8 @@ namespace Com.Braintreepayments.Api
 				// GetType() rather than typeof(Card), so a managed subclass is created as its own
 				// Java type. SetHandle runs before FinishCreateInstance, so the peer is bound
 				// before the Java constructor runs.
-				var __id = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-				SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}

@@ -47,8 +47,8 @@ namespace Com.Braintreepayments.Api {
 
 				// The local reference from StartCreateInstance is handed to SetHandle with
 				// TransferLocalRef, so this constructor does not delete it again.
-				var __id = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-				SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}

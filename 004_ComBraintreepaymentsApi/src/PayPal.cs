@@ -68,8 +68,8 @@ namespace Com.Braintreepayments.Api {
 				// GetType() rather than typeof(PayPal) registers subclasses under their own Java
 				// type. SetHandle runs before FinishCreateInstance so the Java constructor sees a
 				// bound peer.
-				var __id = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-				SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}

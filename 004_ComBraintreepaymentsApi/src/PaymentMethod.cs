@@ -67,8 +67,8 @@ namespace Com.Braintreepayments.Api {
 
 				// GetType() gives managed subclasses their own Java type. The handle is bound
 				// before FinishCreateInstance runs the Java constructor.
-				var __id = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-				SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}

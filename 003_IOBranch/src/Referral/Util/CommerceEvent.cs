@@ -61,10 +61,10 @@ namespace IO.Branch.Referral.Util
 				// Creation is split into start, set handle, finish. The handle has to be attached
 				// before the Java constructor body runs, so any virtual call it makes back into a
 				// managed subclass finds this peer.
-				var __id = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// TransferLocalRef hands the local reference to this wrapper, which then owns and
 				// releases it. The code must not delete it separately.
-				SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
@@ -100,8 +100,8 @@ namespace IO.Branch.Referral.Util
 				__args [5] = new JniArgumentValue (native_coupon);
 				__args [6] = new JniArgumentValue (native_affiliation);
 				__args [7] = new JniArgumentValue (product == null ? IntPtr.Zero : ((global::Java.Lang.Object) product).Handle);
-				var __id = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/Double;Lio/branch/referral/util/CurrencyType;Ljava/lang/String;Ljava/lang/Double;Ljava/lang/Double;Ljava/lang/String;Ljava/lang/String;Lio/branch/referral/util/Product;)V", GetType (), __args);
-				SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/Double;Lio/branch/referral/util/CurrencyType;Ljava/lang/String;Ljava/lang/Double;Ljava/lang/Double;Ljava/lang/String;Ljava/lang/String;Lio/branch/referral/util/Product;)V", GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/Double;Lio/branch/referral/util/CurrencyType;Ljava/lang/String;Ljava/lang/Double;Ljava/lang/Double;Ljava/lang/String;Ljava/lang/String;Lio/branch/referral/util/Product;)V", this, __args);
 			} finally {
 				// Only the references this constructor created are deleted here. Handles borrowed
@@ -140,8 +140,8 @@ namespace IO.Branch.Referral.Util
 				__args [5] = new JniArgumentValue (native_coupon);
 				__args [6] = new JniArgumentValue (native_affiliation);
 				__args [7] = new JniArgumentValue (native_products);
-				var __id = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/Double;Lio/branch/referral/util/CurrencyType;Ljava/lang/String;Ljava/lang/Double;Ljava/lang/Double;Ljava/lang/String;Ljava/lang/String;Ljava/util/List;)V", GetType (), __args);
-				SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/Double;Lio/branch/referral/util/CurrencyType;Ljava/lang/String;Ljava/lang/Double;Ljava/lang/Double;Ljava/lang/String;Ljava/lang/String;Ljava/util/List;)V", GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/Double;Lio/branch/referral/util/CurrencyType;Ljava/lang/String;Ljava/lang/Double;Ljava/lang/Double;Ljava/lang/String;Ljava/lang/String;Ljava/util/List;)V", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_transactionID);

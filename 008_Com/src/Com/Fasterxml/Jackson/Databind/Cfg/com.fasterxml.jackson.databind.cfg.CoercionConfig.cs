@@ -49,11 +49,11 @@ namespace Com.Fasterxml.Jackson.Databind.Cfg {
 
 				// Passing GetType() gives a managed subclass its own Java class instead of plain
 				// CoercionConfig.
-				var __id = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// The handle is set before FinishCreateInstance runs the Java constructor, so any
 				// call the Java constructor makes into an overridden method finds this managed
 				// object.
-				SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
@@ -71,8 +71,8 @@ namespace Com.Fasterxml.Jackson.Databind.Cfg {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null src is passed to the Java copy constructor as null.
 				__args [0] = new JniArgumentValue ((src == null) ? IntPtr.Zero : ((global::Java.Lang.Object) src).Handle);
-				var __id = _members.InstanceMethods.StartCreateInstance ("(Lcom/fasterxml/jackson/databind/cfg/CoercionConfig;)V", GetType (), __args);
-				SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/fasterxml/jackson/databind/cfg/CoercionConfig;)V", GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lcom/fasterxml/jackson/databind/cfg/CoercionConfig;)V", this, __args);
 			} finally {
 			}
